@@ -43,6 +43,8 @@ namespace ZalreTixSatis
             CodeTool.Registry("Test", "false", true, "ZalreTixSatıs");
             CodeTool.Registry("DBKontrol", "true", true, "ZalreTixSatıs");
             CodeTool.Registry("CallerID", "false", true, "ZalreTixSatıs");
+            CodeTool.Registry("UyeID", "", true, "ZalreTixSatıs");
+            CodeTool.Registry("FirmaID", "", true, "ZalreTixSatıs");
             CodeTool.Registry("Versiyon", Program.versionCode, false, "ZalreTixSatıs");
         }
 

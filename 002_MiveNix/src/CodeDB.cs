@@ -150,7 +150,7 @@ namespace MiveNix
         public void Backup(string DosyaYolu)
         {
             string UzantıKontrol = DosyaYolu.Substring(DosyaYolu.LastIndexOf('.'));
-            DB_Connect(CodeTool.Registry("sunucuip", null, false, "ZalreTixSatıs"));
+            DB_Connect(CodeTool.Registry("SunucuIP", null, false, "ZalreTixSatıs"));
             using (MySqlCommand cmd = new MySqlCommand("", connection))
             {
                 using (MySqlBackup mb = new MySqlBackup(cmd))
@@ -174,7 +174,7 @@ namespace MiveNix
 
         public DataTable Veritabanı(string sql)
         {
-            DB_Connect(CodeTool.Registry("sunucuip", null, false, "ZalreTixSatıs"));
+            DB_Connect(CodeTool.Registry("SunucuIP", null, false, "ZalreTixSatıs"));
             DataTable dataTable = new DataTable();
             string column = "deger";
             string value = "false";
@@ -214,6 +214,42 @@ namespace MiveNix
                 dataTable.Rows.Add(value);
             }
             DB_Close();
+            return dataTable;
+        }
+
+        /// <summary>
+        /// Veritabanı with the values handed in as parameters @p0, @p1 … instead of being written
+        /// into the SQL text; the result follows the same "false" / "true" / new id convention.
+        /// </summary>
+        public DataTable Veritabanı(string sql, params object[] Değerler)
+        {
+            DB_Connect(CodeTool.Registry("SunucuIP", null, false, "ZalreTixSatıs"));
+            DataTable dataTable = new DataTable();
+            try
+            {
+                command = new MySqlCommand(sql, connection);
+                for (int i = 0; i < Değerler.Length; i++) command.Parameters.AddWithValue("@p" + i, Değerler[i]);
+                if (sql.IndexOf("select") == 0) new MySqlDataAdapter(command).Fill(dataTable);
+                else
+                {
+                    int Sonuç = command.ExecuteNonQuery();
+                    dataTable.Columns.Add("deger");
+                    dataTable.Rows.Add(sql.IndexOf("insert") == 0 ? command.LastInsertedId.ToString() : (Sonuç != 0 ? "true" : "false"));
+                }
+            }
+            catch (Exception ex)
+            {
+                string Mesaj = "İşlem : DB_Query - Lütfen Sistem Yöneticisine Bilgi Veriniz !\n\n" + ex.Message + "\n\nSorgu : " + sql;
+                CodeTool.Uyarı(Mesaj, CodeTool.ProgramAd, 0);
+                CodeTool.Log(Mesaj, CodeTool.ProgramAd);
+            }
+            DB_Close();
+            if (dataTable.Rows.Count == 0)
+            {
+                dataTable = new DataTable();
+                dataTable.Columns.Add("deger");
+                dataTable.Rows.Add("false");
+            }
             return dataTable;
         }
 

@@ -1,0 +1,124 @@
+// The one shared test helper: runs test code on one Windows Forms thread with a message loop,
+// answers the program's message boxes and PIN pad as a user would, and reaches a form's controls.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MiveNix;
+
+namespace Tests
+{
+    public static class Ui
+    {
+        /// <summary>Every message box seen, as "caption: text".</summary>
+        public static List<string> Mesajlar = new List<string>();
+        /// <summary>Answers to question boxes (OK = true) in turn; OK once they run out.</summary>
+        public static Queue<bool> Cevaplar = new Queue<bool>();
+        /// <summary>PINs typed into the PIN pad (CodeForm.Form_Şifre) in turn.</summary>
+        public static Queue<string> Şifreler = new Queue<string>();
+        /// <summary>What a test does with any other dialog that opens (by its Name).</summary>
+        public static Action<Form> Diyalog;
+        /// <summary>While false, message boxes are left to close by themselves.</summary>
+        public static bool Otomatik = true;
+
+        static Control Köprü;
+
+        static void Başlat()
+        {
+            var Hazır = new ManualResetEvent(false);
+            var UiThread = new Thread(() =>
+            {
+                Köprü = new Control();
+                Köprü.CreateControl();
+                var Zamanlayıcı = new System.Windows.Forms.Timer { Interval = 150 };
+                Zamanlayıcı.Tick += (s, e) => Cevapla();
+                Zamanlayıcı.Start();
+                Hazır.Set();
+                Application.Run();
+            });
+            UiThread.SetApartmentState(ApartmentState.STA);
+            UiThread.IsBackground = true;
+            UiThread.Start();
+            Hazır.WaitOne();
+
+            Directory.CreateDirectory(@"C:\ZalreTixSatis\MySQL");
+            Çalıştır(() =>
+            {
+                Çağır(new ZalreTixSatis.Form_Başla(), "Kurulum_Ayar");
+                if (CodeÖzellik.DataTable_Tek(new CodeDB().Veritabanı("show tables like 'tbl_urun'")) == "false")
+                {
+                    new CodeTool().Registry("DBKontrol", "true", false);
+                    new CodeSorgu().Veritabanı_Kontrol();
+                }
+            });
+        }
+
+        static void Cevapla()
+        {
+            foreach (Form Form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+            {
+                if (Form.GetType().Name == "MessageBoxForm")
+                {
+                    if (!Otomatik) continue;
+                    var Tür = Form.GetType();
+                    Mesajlar.Add(Form.Text + ": " + Tür.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form));
+                    var Düğmeler = (MessageBoxButtons)Tür.GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+                    bool Evet = Düğmeler == MessageBoxButtons.OK || Cevaplar.Count == 0 || Cevaplar.Dequeue();
+                    Form.DialogResult = Evet ? DialogResult.OK : DialogResult.Cancel;
+                }
+                else if (Form.Name == "Form_Şifre" && Şifreler.Count > 0)
+                {
+                    Form.Controls.OfType<TextBox>().First().Text = Şifreler.Dequeue();
+                    ((Button)Form.Controls.Find("Onay", true)[0]).PerformClick();
+                }
+                else if (Form.Modal && Diyalog != null) Diyalog(Form);
+            }
+        }
+
+        /// <summary>Runs the test code on the forms thread and hands back its exception.</summary>
+        public static void Çalıştır(Action İş)
+        {
+            lock (Mesajlar) if (Köprü == null) Başlat();
+            Exception Hata = null;
+            Köprü.Invoke(new Action(() => { try { İş(); } catch (Exception ex) { Hata = ex; } }));
+            if (Hata != null) throw new Exception(Hata.Message, Hata);
+        }
+
+        /// <summary>Lets the message loop run until the condition holds (or the time is up).</summary>
+        public static bool Bekle(Func<bool> Koşul, int Saniye = 20)
+        {
+            DateTime Son = DateTime.Now.AddSeconds(Saniye);
+            while (!Koşul() && DateTime.Now < Son) { Application.DoEvents(); Thread.Sleep(20); }
+            return Koşul();
+        }
+
+        public static T Al<T>(object Nesne, string Ad)
+        {
+            return (T)Nesne.GetType().GetField(Ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).GetValue(Nesne);
+        }
+
+        public static object Çağır(object Nesne, string Ad, params object[] Değerler)
+        {
+            return Nesne.GetType().GetMethod(Ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(Nesne, Değerler);
+        }
+
+        /// <summary>Clicks a button of a shown form as a user would.</summary>
+        public static void Tıkla(Form Form, string Ad)
+        {
+            Al<Button>(Form, Ad).PerformClick();
+        }
+
+        public static Form Açık(string Ad)
+        {
+            return Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == Ad && f.Visible);
+        }
+
+        public static string Tek(string Sql, params object[] Değerler)
+        {
+            return CodeÖzellik.DataTable_Tek(new CodeDB().Veritabanı(Sql, Değerler));
+        }
+    }
+}
