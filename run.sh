@@ -6,7 +6,7 @@
 set -e
 ROOT=$(cd "$(dirname "$0")" && pwd)
 RUN=$ROOT/run
-export LANG=tr_TR.UTF-8 LC_ALL=tr_TR.UTF-8 MONO_ENV_OPTIONS=--debug
+export LANG=tr_TR.UTF-8 MONO_ENV_OPTIONS=--debug
 export PATH=$ROOT/stubs:$PATH
 export CID_DOSYA=$RUN/CallerID.txt
 cd "$ROOT"

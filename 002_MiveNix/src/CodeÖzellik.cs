@@ -147,9 +147,8 @@ namespace MiveNix
         /// <summary>The column's value in the selected row, "" when no row is selected.</summary>
         public static string DataGridView_Alan(DataGridView dataGridView, string Kolon)
         {
-            DataGridViewRow Satır = dataGridView.SelectedRows.Count > 0 ? dataGridView.SelectedRows[0] : dataGridView.CurrentRow;
-            if (Satır == null || !dataGridView.Columns.Contains(Kolon)) return "";
-            return Yazı(Satır.Cells[Kolon].Value);
+            if (dataGridView.SelectedRows.Count == 0 || !dataGridView.Columns.Contains(Kolon)) return "";
+            return Yazı(dataGridView.SelectedRows[0].Cells[Kolon].Value);
         }
 
         public static void DataGridView_RowColor(DataGridView dataGridView, string Başlık, string Değer, string Koşul, Color Arka, Color Yazı, DataGridViewCellFormattingEventArgs e)
