@@ -25,6 +25,7 @@ namespace Tests
         public static bool Otomatik = true;
 
         static Control Köprü;
+        static HashSet<Form> Sırada = new HashSet<Form>();
 
         static void Başlat()
         {
@@ -69,12 +70,18 @@ namespace Tests
                     bool Evet = Düğmeler == MessageBoxButtons.OK || Cevaplar.Count == 0 || Cevaplar.Dequeue();
                     Form.DialogResult = Evet ? DialogResult.OK : DialogResult.Cancel;
                 }
+                // A dialog's own actions may open further boxes, so they run after this tick.
                 else if (Form.Name == "Form_Şifre" && Şifreler.Count > 0)
                 {
-                    Form.Controls.OfType<TextBox>().First().Text = Şifreler.Dequeue();
-                    ((Button)Form.Controls.Find("Onay", true)[0]).PerformClick();
+                    string Şifre = Şifreler.Dequeue();
+                    Köprü.BeginInvoke(new Action(() =>
+                    {
+                        Form.Controls.OfType<TextBox>().First().Text = Şifre;
+                        ((Button)Form.Controls.Find("Onay", true)[0]).PerformClick();
+                    }));
                 }
-                else if (Form.Modal && Diyalog != null) Diyalog(Form);
+                else if (Form.Modal && Diyalog != null && Sırada.Add(Form))
+                    Köprü.BeginInvoke(new Action(() => { Sırada.Remove(Form); Diyalog?.Invoke(Form); }));
             }
         }
 
@@ -109,6 +116,17 @@ namespace Tests
         public static void Tıkla(Form Form, string Ad)
         {
             Al<Button>(Form, Ad).PerformClick();
+        }
+
+        /// <summary>Clicks a grid cell as a user would: the row is selected, then the click events run.</summary>
+        public static void Hücre(DataGridView Grid, string Başlık, int Satır)
+        {
+            int Kolon = Grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == Başlık).Index;
+            Grid.ClearSelection();
+            Grid.Rows[Satır].Selected = true;
+            var Olay = new DataGridViewCellEventArgs(Kolon, Satır);
+            Çağır(Grid, "OnCellClick", Olay);
+            Çağır(Grid, "OnCellContentClick", Olay);
         }
 
         public static Form Açık(string Ad)

@@ -9,6 +9,9 @@
 
 #define WM_CLOSE 16
 
+/* A window may go away while it is searched; Xlib's default handler would end the process. */
+static int ignore(Display *d, XErrorEvent *e) { return 0; }
+
 static int title_is(Display *d, Window w, const char *title)
 {
     Atom utf8 = XInternAtom(d, "UTF8_STRING", False), type;
@@ -46,8 +49,12 @@ void *FindWindow(const char *lpClassName, const char *lpWindowName)
 {
     Display *d = XOpenDisplay(NULL);
     Window w;
+    XErrorHandler old;
     if (!d || !lpWindowName) return NULL;
+    old = XSetErrorHandler(ignore);
     w = search(d, DefaultRootWindow(d), lpWindowName);
+    XSync(d, False);
+    XSetErrorHandler(old);
     XCloseDisplay(d);
     return (void *)w;
 }
@@ -56,6 +63,7 @@ void *SendMessage(void *hWnd, unsigned int Msg, void *wParam, void *lParam)
 {
     Display *d;
     XEvent ev;
+    XErrorHandler old;
     if (Msg != WM_CLOSE || !hWnd || !(d = XOpenDisplay(NULL))) return NULL;
     memset(&ev, 0, sizeof ev);
     ev.xclient.type = ClientMessage;
@@ -64,7 +72,10 @@ void *SendMessage(void *hWnd, unsigned int Msg, void *wParam, void *lParam)
     ev.xclient.format = 32;
     ev.xclient.data.l[0] = XInternAtom(d, "WM_DELETE_WINDOW", False);
     ev.xclient.data.l[1] = CurrentTime;
+    old = XSetErrorHandler(ignore);
     XSendEvent(d, (Window)hWnd, False, NoEventMask, &ev);
+    XSync(d, False);
+    XSetErrorHandler(old);
     XCloseDisplay(d);
     return NULL;
 }

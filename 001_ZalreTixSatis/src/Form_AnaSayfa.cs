@@ -347,7 +347,8 @@ namespace ZalreTixSatis
 
         private void button_FiyatGüncelle_Click(object sender, EventArgs e)
         {
-            CodeTool.Uyarı("Yapım Aşamasında !", "Uyarı", 0);
+            Form_SatışDetay f = new Form_SatışDetay();
+            YetkiKontrol(f);
         }
 
         private void button_Yedekleme_Click(object sender, EventArgs e)

@@ -59,11 +59,11 @@ namespace ZalreTixSatis
             string satisdetayid = MiveNix.CodeÖzellik.DataGridView_Alan(dataGridView_SatışDetay, "satisdetayid");
             if (MiveNix.CodeÖzellik.DataGridView_HeaderText(dataGridView_SatışDetay, e) == "Değişim")
             {
-                CodeForm.Form_ÜrünAdet("", satisdetayid);
+                CodeForm.Form_ÜrünAdet("Değişim", satisdetayid);
             }
             if (MiveNix.CodeÖzellik.DataGridView_HeaderText(dataGridView_SatışDetay, e) == "İade")
             {
-                CodeForm.Form_ÜrünAdet("", satisdetayid);
+                CodeForm.Form_ÜrünAdet("İade", satisdetayid);
             }
             SatışDetay_Listele();
         }

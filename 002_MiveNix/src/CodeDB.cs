@@ -313,7 +313,7 @@ namespace MiveNix
                     if (basım == false)
                     {
                         dataGridView.Columns[Kolon].Visible = false;
-                        dataGridView.Columns[Kolon].Width = 0;
+                        dataGridView.Columns[Kolon].Width = dataGridView.Columns[Kolon].MinimumWidth;
                         dataGridView.Columns[Kolon].DisplayIndex = dataGridView.Columns.Count - 1;
                     }
                     else

@@ -1082,6 +1082,11 @@ namespace MiveNix
 
         public void Yedekleme()
         {
+            if (Disk_Status(false))
+            {
+                string Disk = CodeTool.Registry("YedekDisk", null, false, "ZalreTixSatıs");
+                CodeDB.Backup(Path.Combine(Disk, "ZalreTixSatis_Yedek_" + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss") + ".sql"));
+            }
         }
 
         #endregion
