@@ -33,11 +33,11 @@ standins() {
   # The order server: its host name points at this machine.
   grep -q "api.orders.example" /etc/hosts || echo "127.0.0.1 api.orders.example" >> /etc/hosts
   [ -f "$RUN/api_veri.json" ] || cp stubs/api_veri.json "$RUN/api_veri.json"
-  calisiyor "stubs/api.py" || setsid python3 stubs/api.py "$RUN/api_veri.json" >"$RUN/api.log" 2>&1 < /dev/null &
+  calisiyor "stubs/api.py $RUN" || setsid python3 stubs/api.py "$RUN/api_veri.json" >"$RUN/api.log" 2>&1 < /dev/null &
   # The cash register and the scale.
-  calisiyor "stubs/pos.py" || setsid python3 stubs/pos.py "$RUN/pos_jurnal.txt" 4444 >"$RUN/pos.log" 2>&1 < /dev/null &
+  calisiyor "stubs/pos.py $RUN" || setsid python3 stubs/pos.py "$RUN/pos_jurnal.txt" 4444 >"$RUN/pos.log" 2>&1 < /dev/null &
   [ -f "$RUN/tarti.txt" ] || echo "0.000" > "$RUN/tarti.txt"
-  calisiyor "stubs/tarti.py" || setsid python3 stubs/tarti.py "$RUN/tarti.txt" /dev/ttyUSB0 >"$RUN/tarti.log" 2>&1 < /dev/null &
+  calisiyor "stubs/tarti.py $RUN" || setsid python3 stubs/tarti.py "$RUN/tarti.txt" /dev/ttyUSB0 >"$RUN/tarti.log" 2>&1 < /dev/null &
   touch "$CID_DOSYA"
   # Printers: CUPS with Debian's PDF printer, one queue for each kind the settings use.
   calisiyor "cupsd" || cupsd

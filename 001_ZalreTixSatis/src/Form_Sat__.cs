@@ -685,7 +685,7 @@ namespace ZalreTixSatis
                             else Satış_Kaydet();
                         }
 
-                        if (Barkod.Length >= 7) //İç Barkod
+                        else if (Barkod.Length >= 7) //İç Barkod
                         {
                             string Barkod1 = Barkod.Substring(0, 7);
                             if (Barkod1 == "0000000") ÜrünAdet = Convert.ToDouble(Barkod.Substring(7, 4) + "," + Barkod.Substring(11));
