@@ -70,5 +70,47 @@ namespace Tests
                 Satış.Close();
             });
         }
+    
+        /// <summary>Text of the PDF that the printer stand-in writes for what Yazdır prints.</summary>
+        public static string Pdf(Action Yazdır)
+        {
+            var Klasör = new DirectoryInfo(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF"));
+            if (Klasör.Exists) foreach (var Eski in Klasör.GetFiles("*.pdf")) Eski.Delete();
+            Yazdır();
+            long Boyut = -1;
+            int Aynı = 0;
+            Ui.Bekle(() =>
+            {
+                System.Threading.Thread.Sleep(500);
+                Klasör.Refresh();
+                long Şimdi = Klasör.Exists ? Klasör.GetFiles("*.pdf").Sum(f => f.Length) : 0;
+                Aynı = Şimdi > 0 && Şimdi == Boyut ? Aynı + 1 : 0;
+                Boyut = Şimdi;
+                return Aynı >= 3;
+            }, 40);
+            var Metin = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-enc UTF-8 -layout \"" + Klasör.GetFiles("*.pdf").Single().FullName + "\" -") { RedirectStandardOutput = true, UseShellExecute = false, StandardOutputEncoding = System.Text.Encoding.UTF8 });
+            return Metin.StandardOutput.ReadToEnd();
+        }
+
+        [Fact]
+        public void Pay_and_print_lands_the_receipt_with_its_lines_and_total_as_a_pdf()
+        {
+            string Barkod = "FIS" + new Random().Next(100000, 999999);
+            Ürün(Barkod, "FİŞ ÜRÜNÜ", 7.25);
+            Yazıcı("Adisyon");
+            Tool.Registry("PosDurum", "false", false);
+            Ui.Çalıştır(() =>
+            {
+                var Satış = new Form_Satış();
+                Satış.Show();
+                Okut(Satış, Barkod, Barkod);
+                string Fiş = Pdf(() => Ui.Tıkla(Satış, "button_ÖdeYazdır"));
+                Assert.Contains("ÜRÜNÜ", Fiş);
+                Assert.Contains("Toplam                  14,50 TL", Fiş);
+                Assert.Contains("Nakit", Fiş);
+                Assert.Contains("No : " + SonSatış(), Fiş);
+                Satış.Close();
+            });
+        }
     }
 }

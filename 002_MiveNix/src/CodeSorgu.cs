@@ -1257,6 +1257,8 @@ namespace MiveNix
             if (Konum == "Sağ") format.Alignment = StringAlignment.Far;
 
             format.LineAlignment = StringAlignment.Far;
+            // Under Mono a line taller than its box is left out rather than clipped.
+            format.FormatFlags = StringFormatFlags.NoClip;
             string Satır = "";
 
             if (Yazı != "")

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
@@ -90,8 +91,8 @@ namespace MiveNix
 
         public static string Text(ComboBox comboBox)
         {
-            if (comboBox.SelectedItem == null) return comboBox.Text;
-            return comboBox.GetItemText(comboBox.SelectedItem);
+            if (comboBox.SelectedItem is KeyValuePair<string, string>) return ((KeyValuePair<string, string>)comboBox.SelectedItem).Value;
+            return comboBox.Text;
         }
 
         public static string Value(ComboBox comboBox)
