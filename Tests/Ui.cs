@@ -118,6 +118,12 @@ namespace Tests
             Al<Button>(Form, Ad).PerformClick();
         }
 
+        /// <summary>Clicks a button that the screen made at run time, found by its Name.</summary>
+        public static void Tıkla(Form Form, string Ad, Control İçinde)
+        {
+            ((Button)İçinde.Controls[Ad]).PerformClick();
+        }
+
         /// <summary>Clicks a grid cell as a user would: the row is selected, then the click events run.</summary>
         public static void Hücre(DataGridView Grid, string Başlık, int Satır)
         {
