@@ -58,9 +58,11 @@ kur
 standins
 case "${1:-start}" in
   test)
+    set +e
     DOTNET_CLI_UI_LANGUAGE=en dotnet test Tests/Tests.csproj 2>&1 | tee "$RUN/test.log"
+    durum=${PIPESTATUS[0]}
     grep -E "^(Passed|Failed)!" "$RUN/test.log" | sed -E 's/.*Failed: *([0-9]+), Passed: *([0-9]+).*/\2 passed, \1 failed/'
-    exit "${PIPESTATUS[0]}" ;;
+    exit "$durum" ;;
   start)
     dotnet build 001_ZalreTixSatis/ZalreTixSatis.csproj -c Release -v q
     cd "$RUN" && exec mono "$ROOT/001_ZalreTixSatis/bin/Release/net48/SiparişMatikSatış.exe" ;;

@@ -57,6 +57,7 @@ namespace Tests
             Ui.Çalıştır(() =>
             {
                 var Tool = new CodeTool();
+                Ui.Mesajlar.Clear();
                 new CodeDB().Veritabanı("drop database " + Tool.Database);
                 Tool.Registry("DBKontrol", "true", false);
                 new CodeSorgu().Veritabanı_Kontrol();
@@ -71,6 +72,7 @@ namespace Tests
                     foreach (XmlNode Kolon in Belge.GetElementsByTagName("field"))
                         Assert.NotEqual("false", Ui.Tek("show columns from " + Tablo + " where Field = '" + Kolon.InnerText + "'"));
                 }
+                Assert.True(Ui.Mesajlar.Count == 0, string.Join("\n", Ui.Mesajlar));
                 Assert.Equal("1234", Ui.Tek("select personelsifre from tbl_personel where personelad = 'SiparişMatik' and personelyetki = 'Yönetici'"));
                 Assert.Equal("2", Ui.Tek("select count(*) from tbl_odemetipi where odemead in ('Nakit','KrediKartı')"));
                 Assert.Equal("1", Ui.Tek("select count(*) from tbl_ayarprogram"));
