@@ -37,6 +37,7 @@ standins() {
   # The cash register and the scale.
   calisiyor "stubs/pos.py $RUN" || setsid python3 stubs/pos.py "$RUN/pos_jurnal.txt" 4444 >"$RUN/pos.log" 2>&1 < /dev/null &
   [ -f "$RUN/tarti.txt" ] || echo "0.000" > "$RUN/tarti.txt"
+  gcc -shared -fPIC -O2 -o "$RUN/libseri.so" stubs/seri.c -ldl
   calisiyor "stubs/tarti.py $RUN" || setsid python3 stubs/tarti.py "$RUN/tarti.txt" /dev/ttyUSB0 >"$RUN/tarti.log" 2>&1 < /dev/null &
   touch "$CID_DOSYA"
   # Printers: CUPS with Debian's PDF printer, one queue for each kind the settings use.
@@ -56,6 +57,7 @@ standins() {
 
 kur
 standins
+export LD_PRELOAD="$RUN/libseri.so"     # the scale's serial line, for the program and the tests
 case "${1:-start}" in
   test)
     set +e

@@ -106,7 +106,7 @@ namespace Tests
                 Okut(Satış, Barkod, Barkod);
                 string Fiş = Pdf(() => Ui.Tıkla(Satış, "button_ÖdeYazdır"));
                 Assert.Contains("ÜRÜNÜ", Fiş);
-                Assert.Contains("Toplam                  14,50 TL", Fiş);
+                Assert.Matches(@"Toplam\s+14,50 TL", Fiş);
                 Assert.Contains("Nakit", Fiş);
                 Assert.Contains("No : " + SonSatış(), Fiş);
                 Satış.Close();

@@ -142,7 +142,7 @@ namespace Tests
 
         public static string Tek(string Sql, params object[] Değerler)
         {
-            return CodeÖzellik.DataTable_Tek(new CodeDB().Veritabanı(Sql, Değerler));
+            return CodeÖzellik.DataTable_Tek(Değerler.Length == 0 ? new CodeDB().Veritabanı(Sql) : new CodeDB().Veritabanı(Sql, Değerler));
         }
     }
 }

@@ -1,0 +1,64 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using MiveNix;
+using Xunit;
+using ZalreTixSatis;
+
+namespace Tests
+{
+    public class CihazTests
+    {
+        public static string Çalışma(string Dosya)
+        {
+            return Path.Combine(Path.GetDirectoryName(typeof(CihazTests).Assembly.Location), "../../../../run", Dosya);
+        }
+
+        [Fact]
+        public void A_sale_lines_label_holds_the_product_barcode_with_its_quantity()
+        {
+            string Barkod = "869" + new Random().Next(1000000, 9999999);
+            SatışTests.Ürün(Barkod, "ETIKET URUN", 9.9);
+            SatışTests.Yazıcı("Etiket");
+            Ui.Çalıştır(() =>
+            {
+                var Satış = new Form_Satış();
+                Satış.Show();
+                SatışTests.Okut(Satış, Barkod);
+                SatışTests.Pdf(() => Ui.Hücre(Ui.Al<DataGridView>(Satış, "dataGridView_Satış"), "Etiket", 0));
+                Satış.Close();
+            });
+
+            string Pdf = Directory.GetFiles(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF"), "*.pdf").Single();
+            string Png = Path.Combine(Path.GetTempPath(), "etiket");
+            System.Diagnostics.Process.Start("pdftoppm", "-r 600 -png -singlefile -x 0 -y 0 -W 2000 -H 1000 \"" + Pdf + "\" " + Png).WaitForExit();
+            var Okunan = new ZXing.BarcodeReader { Options = { TryHarder = true, PossibleFormats = new[] { ZXing.BarcodeFormat.CODE_128 } } }.Decode(new Bitmap(Png + ".png"));
+            Assert.Equal(Barkod + "01000", Okunan?.Text);
+        }
+
+        [Fact]
+        public void A_kilogram_product_is_sold_by_the_weight_the_scale_sends()
+        {
+            string Barkod = "KG" + new Random().Next(100000, 999999);
+            SatışTests.Ürün(Barkod, "TARTI URUN", 40, "KG");
+            new CodeDB().Veritabanı("delete from tbl_ayartarti");
+            new CodeDB().Veritabanı("insert into tbl_ayartarti (tartiport) values ('/dev/ttyUSB0')");
+            File.WriteAllText(Çalışma("tarti.txt"), "1.250");
+            Ui.Çalıştır(() =>
+            {
+                var Satış = new Form_Satış();
+                Satış.Show();
+                var Kg = Ui.Al<TextBox>(Satış, "textBox_TartıKg");
+                Assert.True(Ui.Bekle(() => Kg.Text == "1,25", 10), "scale shows " + Kg.Text);
+                SatışTests.Okut(Satış, Barkod);
+                Assert.Equal("1.250", Ui.Tek("select satisdetayurunadet from tbl_satisdetay where satisdetayurunbarkod = @p0", Barkod).Replace(',', '.'));
+                Assert.Equal("50.00", Ui.Tek("select satisdetayurungeneltutar from tbl_satisdetay where satisdetayurunbarkod = @p0", Barkod).Replace(',', '.'));
+                Satış.Close();
+            });
+            new CodeDB().Veritabanı("delete from tbl_ayartarti");
+            File.WriteAllText(Çalışma("tarti.txt"), "0.000");
+        }
+    }
+}
