@@ -60,5 +60,24 @@ namespace Tests
             new CodeDB().Veritabanı("delete from tbl_ayartarti");
             File.WriteAllText(Çalışma("tarti.txt"), "0.000");
         }
+    
+        [Fact]
+        public void Every_kind_that_Yazdır_draws_comes_out_with_its_content()
+        {
+            string Ürün = SatışTests.Ürün("8690001112223", "ETIKETURUNU", 9.9);
+            string Çağrı = Ui.Tek("insert into tbl_gelensiparis (gelentelefon,gelensiparistarih,gelensiparisdurum) values ('5321112233',now(),'KAYDEDİLDİ')");
+            SatışTests.Yazıcı("Etiket");
+            SatışTests.Yazıcı("Adisyon");
+            var Yazdır = new CodeSorgu();
+            Ui.Çalıştır(() =>
+            {
+                Assert.Contains("RAPORU", SatışTests.Pdf(() => Yazdır.Yazdır("Rapor", "Adisyon", null, DateTime.Now.ToString())));
+                Assert.Contains("ETIKETURUNU", SatışTests.Pdf(() => Yazdır.Yazdır("Barkod", "Etiket", Ürün, "1")));
+                Assert.Contains("ETIKETUR", SatışTests.Pdf(() => Yazdır.Yazdır("Barkod4lü", "Etiket", Ürün, "1")));
+                Assert.Contains("ETIKETURU", SatışTests.Pdf(() => Yazdır.Yazdır("Barkod3lü", "Etiket", Ürün, "1")));
+                Assert.Contains("ETIKETURUNU", SatışTests.Pdf(() => Yazdır.Yazdır("Etiket", "Etiket", Ürün, "1")));
+                Assert.Contains("05321112233", SatışTests.Pdf(() => Yazdır.Yazdır("Müşteri", "Adisyon", Çağrı)));
+            });
+        }
     }
 }
