@@ -79,5 +79,55 @@ namespace Tests
                 Assert.Equal("false", Tool.Registry("DBKontrol", null, false));
             });
         }
+    
+        [Fact]
+        public void Repair_and_the_json_and_list_helpers_work_on_the_database()
+        {
+            Ui.Çalıştır(() =>
+            {
+                var DB = new CodeDB();
+                Assert.True(DB.DB_Repair());
+
+                string Firma = "J" + new Random().Next(100000, 999999);
+                DB.Veritabanı("insert into tbl_ayar (firmaid,firmaad,guncelle) values (@p0,'ESKİ','Y')", Firma);
+                string Json = DB.Json_String("select firmaid,firmaad from tbl_ayar where firmaid = '" + Firma + "'");
+                Assert.Contains("\"firmaad\": \"ESKİ\"", Json);
+                Assert.Equal("false", DB.Json_String("select firmaid from tbl_ayar where firmaid = 'yok'"));
+                Assert.Equal("b", DB.Json_String("{\"a\":\"b\"}", "a"));
+
+                DB.Cevap_Guncelle("[{\"durum\":\"" + Firma + "\",\"mesaj\":\"YENİ\"}]", "tbl_ayar", "firmaad", "firmaid");
+                Assert.Equal("YENİ", Ui.Tek("select firmaad from tbl_ayar where firmaid = @p0 and guncelle = 'N'", Firma));
+
+                var Liste = new System.Windows.Forms.ListView();
+                DB.DB_ListView(Liste, "select firmaid,firmaad from tbl_ayar where firmaid = '" + Firma + "'", "firmaid", "firmaad", "Firma");
+                Assert.Equal(Firma, Liste.Items[0].Name);
+                Assert.Equal("YENİ", Liste.Items[0].Text);
+                DB.Veritabanı("delete from tbl_ayar where firmaid = @p0", Firma);
+            });
+        }
+
+        [Fact]
+        public void Zip_json_and_ip_tools_do_what_their_callers_expect()
+        {
+            var Tool = new CodeTool();
+            string Dosya = Path.Combine(Path.GetTempPath(), "zip_test.txt");
+            File.Delete(Path.ChangeExtension(Dosya, "zip"));
+            File.WriteAllText(Dosya, "içerik");
+            string Zip = Tool.Zip(Dosya);
+            Assert.Equal(Path.ChangeExtension(Dosya, "zip"), Zip);
+            Assert.False(File.Exists(Dosya));
+            Assert.Equal(Dosya, Tool.Zip(Zip));
+            Assert.Equal("içerik", File.ReadAllText(Dosya));
+            Assert.False(File.Exists(Zip));
+
+            string Json = Tool.Json_Object("KullanıcıŞifre", "12", Tool.Json_Object("KullanıcıTelefon", "555", ""));
+            Assert.Equal("555", Tool.JParse(Json, "KullanıcıTelefon"));
+            Assert.Equal("12", Tool.JParse(Json, "KullanıcıŞifre"));
+            Assert.Equal("", Tool.JParse("bozuk", "x"));
+
+            string IP = Tool.IP();
+            Assert.True(IP == "" || IP.StartsWith("192."));
+            Assert.True(Tool.IP(true) == "" || Tool.IP(true).EndsWith("."));
+        }
     }
 }
