@@ -1,0 +1,58 @@
+using System.Windows.Forms;
+using MiveNix;
+using Xunit;
+using ZalreTixSatis;
+
+namespace Tests
+{
+    public class AnaSayfaTests
+    {
+        [Fact]
+        public void A_cashier_may_open_only_selling_and_reports()
+        {
+            var Tool = new CodeTool();
+            string Kasiyer = Ui.Tek("insert into tbl_personel (personelad,personelsifre,personelyetki) values ('KASİYER YETKİ','98765','Kasiyer')");
+            Tool.Registry("Personel", Kasiyer, false);
+            Ui.Mesajlar.Clear();
+            Ui.Çalıştır(() =>
+            {
+                var AnaSayfa = new Form_AnaSayfa();
+                AnaSayfa.Show();
+                Ui.Tıkla(AnaSayfa, "button_Ayarlar");
+                Ui.Tıkla(AnaSayfa, "button_ÜrünGiriş");
+                Assert.Equal(new[] { "Uyarı: Yetkiniz Bulunmuyor !", "Uyarı: Yetkiniz Bulunmuyor !" }, Ui.Mesajlar);
+                Ui.Tıkla(AnaSayfa, "button_GenelRapor");
+                Assert.NotNull(Ui.Açık("Form_Rapor"));
+                Ui.Açık("Form_Rapor").Close();
+                Assert.Equal("KASİYER YETKİ", Ui.Al<TextBox>(AnaSayfa, "textBox_Personel").Text);
+                AnaSayfa.Dispose();
+            });
+            Tool.Registry("Personel", "1", false);
+            new CodeDB().Veritabanı("update tbl_personel set personelsil = 'Y' where personelid = @p0", Kasiyer);
+        }
+
+        [Fact]
+        public void A_scanned_receipt_number_opens_the_sale_where_its_payment_type_changes_and_prints()
+        {
+            string Satış = Ui.Tek("insert into tbl_satis (satiszaman,satisdurum,satisodemeid,satisodemead,satisgeneltutar) values (now(),'Onay',1,'Nakit',30)");
+            new CodeDB().Veritabanı("insert into tbl_satisdetay (satisid,satisdetayurunad,satisdetayurunadet,satisdetayurungeneltutar,satisdetaydurum) values (@p0,'KAPAT URUN',1,30,'Onay')", Satış);
+            SatışTests.Yazıcı("Adisyon");
+            new CodeTool().Registry("PosDurum", "false", false);
+            Ui.Çalıştır(() =>
+            {
+                var AnaSayfa = new Form_AnaSayfa();
+                AnaSayfa.Show();
+                foreach (char Tuş in Satış + "\r") Ui.Çağır(AnaSayfa, "Form_AnaSayfa_KeyPress", AnaSayfa, new KeyPressEventArgs(Tuş));
+                Ui.Çağır(AnaSayfa, "Form_AnaSayfa_KeyUp", AnaSayfa, new KeyEventArgs(Keys.Return));
+                var Kapat = (Form_SatışKapat)Ui.Açık("Form_SatışKapat");
+                Assert.NotNull(Kapat);
+                Ui.Al<ComboBox>(Kapat, "comboBox_ÖdemeŞekli").SelectedValue = "2";
+                string Fiş = SatışTests.Pdf(() => Ui.Tıkla(Kapat, "button_ÖdeYazdır"));
+                Assert.Equal("2", Ui.Tek("select satisodemeid from tbl_satis where satisid = @p0", Satış));
+                Assert.Contains("KrediKart", Fiş);
+                Assert.Contains("KAPAT URUN", Fiş);
+                AnaSayfa.Dispose();
+            });
+        }
+    }
+}
