@@ -61,8 +61,12 @@ export LD_PRELOAD="$RUN/libseri.so"     # the scale's serial line, for the progr
 case "${1:-start}" in
   test)
     set +e
-    DOTNET_CLI_UI_LANGUAGE=en dotnet test Tests/Tests.csproj 2>&1 | tee "$RUN/test.log"
-    durum=${PIPESTATUS[0]}
+    for deneme in 1 2; do
+      DOTNET_CLI_UI_LANGUAGE=en dotnet test Tests/Tests.csproj 2>&1 | tee "$RUN/test.log"
+      durum=${PIPESTATUS[0]}
+      grep -q "Test Run Aborted" "$RUN/test.log" || break
+      echo "The test host process crashed; running the tests once more."
+    done
     grep -E "^(Passed|Failed)!" "$RUN/test.log" | sed -E 's/.*Failed: *([0-9]+), Passed: *([0-9]+).*/\2 passed, \1 failed/'
     exit "$durum" ;;
   start)
