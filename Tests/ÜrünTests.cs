@@ -37,5 +37,43 @@ namespace Tests
             Assert.Equal("12.50", Ui.Tek("select urunfiyat from tbl_urun where urunid = @p0", ID).Replace(',', '.'));
             Assert.Equal(Kategori, Ui.Tek("select urunkategoriid from tbl_urun where urunid = @p0", ID));
         }
+    
+        [Fact]
+        public void Stock_in_and_out_move_the_count_and_refuse_empty_fields()
+        {
+            new CodeDB().Veritabanı("insert into tbl_urunkategori (kategoriad) values ('STOK KATEGORİ')");
+            string Barkod = "STK" + new Random().Next(100000, 999999);
+            string Ürün = SatışTests.Ürün(Barkod, "STOK URUN", 10);
+            Ui.Mesajlar.Clear();
+            Ui.Çalıştır(() =>
+            {
+                var Ürünler = new Form_ÜrünGiriş();
+                Ürünler.Show();
+                Ui.Al<TextBox>(Ürünler, "textBox_ÜrünAra").Text = Barkod;
+                Ui.Tıkla(Ürünler, "button_ÜrünAra");
+                var Sekmeler = Ui.Al<TabControl>(Ürünler, "tabControl_ÜrünGiriş");
+                Sekmeler.SelectedTab = Ui.Al<TabPage>(Ürünler, "tabPage_ÜrünStok");
+
+                Ui.Al<RadioButton>(Ürünler, "radioButton_StokDurum_Ekle").Checked = true;
+                Ui.Al<TextBox>(Ürünler, "textBox_ÜrünAdet").Text = "10";
+                Ui.Al<TextBox>(Ürünler, "textBox_StokÜrünFiyat").Text = "";
+                Ui.Tıkla(Ürünler, "button_StokKaydet");
+                Ui.Al<TextBox>(Ürünler, "textBox_StokÜrünFiyat").Text = "6";
+                Ui.Tıkla(Ürünler, "button_StokKaydet");
+
+                Ui.Al<RadioButton>(Ürünler, "radioButton_StokDurum_Çıkart").Checked = true;
+                Ui.Al<TextBox>(Ürünler, "textBox_ÜrünAdet").Text = "3";
+                Ui.Al<TextBox>(Ürünler, "textBox_StokAçıklama").Text = "";
+                Ui.Tıkla(Ürünler, "button_StokKaydet");
+                Ui.Al<TextBox>(Ürünler, "textBox_StokAçıklama").Text = "KIRIK";
+                Ui.Tıkla(Ürünler, "button_StokKaydet");
+                Assert.Equal(2, Ui.Al<DataGridView>(Ürünler, "dataGridView_ÜrünStok").Rows.Count);
+                Ürünler.Close();
+            });
+            Assert.Contains("Uyarı: Lütfen Alış Fiyatı Giriniz !", Ui.Mesajlar);
+            Assert.Contains("Uyarı: Lütfen Açıklama Giriniz !", Ui.Mesajlar);
+            Assert.Equal("107.000", Ui.Tek("select urunadet from tbl_urun where urunid = @p0", Ürün).Replace(',', '.'));
+            Assert.Equal("2", Ui.Tek("select count(*) from tbl_stok where urunid = @p0", Ürün));
+        }
     }
 }
