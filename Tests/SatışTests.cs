@@ -112,5 +112,53 @@ namespace Tests
                 Satış.Close();
             });
         }
+    
+        [Fact]
+        public void A_whole_sale_percent_discount_lowers_the_paid_total()
+        {
+            string Barkod = "IND" + new Random().Next(100000, 999999);
+            Ürün(Barkod, "INDIRIM URUN", 20);
+            Ui.Çalıştır(() =>
+            {
+                var Satış = new Form_Satış();
+                Satış.Show();
+                Okut(Satış, Barkod);
+                Ui.Al<TextBox>(Satış, "textBox_Numara").Text = "%10";
+                Ui.Tıkla(Satış, "button_İndirim");
+                Assert.Equal("18", Ui.Al<TextBox>(Satış, "textBox_HesapToplam").Text);
+                Ui.Tıkla(Satış, "button_Öde");
+                Assert.Equal("18.00", Ui.Tek("select satisgeneltutar from tbl_satis where satisid = @p0", SonSatış()).Replace(',', '.'));
+                Satış.Close();
+            });
+        }
+
+        [Fact]
+        public void Selling_past_the_stock_asks_first_and_a_cancelled_order_puts_the_stock_back()
+        {
+            string Barkod = "STW" + new Random().Next(100000, 999999);
+            string ÜrünID = Ui.Tek("insert into tbl_urun (urunbarkod,urunad,urunfiyat,urunadet,urunbirim) values (@p0,'AZ STOK',5,1,'ADET')", Barkod);
+            new CodeDB().Veritabanı("update tbl_ayarprogram set stokkontroluyari = 'true'");
+            Ui.Mesajlar.Clear();
+            Ui.Çalıştır(() =>
+            {
+                var Satış = new Form_Satış();
+                Satış.Show();
+                Okut(Satış, Barkod);
+                Ui.Cevaplar.Enqueue(false);
+                Okut(Satış, Barkod);
+                Assert.Contains(Ui.Mesajlar, m => m.StartsWith("Soru: Sistemde Ürün Stoğu 0"));
+                Assert.Equal(1, Ui.Al<DataGridView>(Satış, "dataGridView_Satış").Rows.Count);
+                Ui.Tıkla(Satış, "button_Öde");
+                string SatışID = SonSatış();
+                Assert.Equal("0.000", Ui.Tek("select urunadet from tbl_urun where urunid = @p0", ÜrünID).Replace(',', '.'));
+
+                var Siparişler = Ui.Al<DataGridView>(Satış, "dataGridView_Sipariş");
+                Ui.Şifreler.Enqueue("1234");
+                Ui.Hücre(Siparişler, "İptal", Siparişler.Rows.Cast<DataGridViewRow>().First(r => CodeÖzellik.Yazı(r.Cells["satisid"].Value) == SatışID).Index);
+                Assert.Equal("İptal", Ui.Tek("select satisdurum from tbl_satis where satisid = @p0", SatışID));
+                Assert.Equal("1.000", Ui.Tek("select urunadet from tbl_urun where urunid = @p0", ÜrünID).Replace(',', '.'));
+                Satış.Close();
+            });
+        }
     }
 }
