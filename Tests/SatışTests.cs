@@ -191,5 +191,25 @@ namespace Tests
             });
             Ui.Diyalog = null;
         }
+    
+        [Fact]
+        public void A_payment_type_button_of_the_payment_screen_pays_and_prints_the_sale()
+        {
+            string Barkod = "HSP" + new Random().Next(100000, 999999);
+            Ürün(Barkod, "HESAP URUN", 8);
+            Yazıcı("Adisyon");
+            Ui.Çalıştır(() =>
+            {
+                var Satış = new Form_Satış();
+                Satış.Show();
+                Okut(Satış, Barkod);
+                Ui.Tıkla(Satış, "button_Hesap");
+                var Hesap = Ui.Açık("Form_SatışHesap");
+                string Fiş = Pdf(() => Ui.Tıkla(Hesap, "2", Ui.Al<FlowLayoutPanel>(Hesap, "flowLayoutPanel_ÖdemeBiçim")));
+                Assert.Contains("HESAP URUN", Fiş);
+                Assert.Equal("KrediKartı", Ui.Tek("select satisodemead from tbl_satis where satisid = @p0", SonSatış()));
+                Satış.Close();
+            });
+        }
     }
 }
