@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using MiveNix;
 using Xunit;
@@ -74,6 +75,35 @@ namespace Tests
             Assert.Contains("Uyarı: Lütfen Açıklama Giriniz !", Ui.Mesajlar);
             Assert.Equal("107.000", Ui.Tek("select urunadet from tbl_urun where urunid = @p0", Ürün).Replace(',', '.'));
             Assert.Equal("2", Ui.Tek("select count(*) from tbl_stok where urunid = @p0", Ürün));
+        }
+    
+        [Fact]
+        public void A_category_is_added_edited_and_deleted_on_the_product_screen()
+        {
+            string Ad = "KATEGORİ " + new Random().Next(1000, 9999);
+            Ui.Çalıştır(() =>
+            {
+                var Ürünler = new Form_ÜrünGiriş();
+                Ürünler.Show();
+                Ui.Al<TabControl>(Ürünler, "tabControl_ÜrünGiriş").SelectTab("tabPage_KategoriBilgi");
+                Ui.Al<TextBox>(Ürünler, "textBox_KategoriAd").Text = Ad;
+                Ui.Al<TextBox>(Ürünler, "textBox_Kategoriİndirim").Text = "%5";
+                Ui.Tıkla(Ürünler, "button_KategoriKaydet");
+                string ID = Ui.Tek("select kategoriid from tbl_urunkategori where kategoriad = @p0", Ad);
+                Assert.Equal("%5", Ui.Tek("select kategoriindirim from tbl_urunkategori where kategoriid = @p0", ID));
+
+                var Grid = Ui.Al<DataGridView>(Ürünler, "dataGridView_ÜrünKategori");
+                int Satır() => Grid.Rows.Cast<DataGridViewRow>().First(r => CodeÖzellik.Yazı(r.Cells["kategoriid"].Value) == ID).Index;
+                Ui.Hücre(Grid, "Düzenle", Satır());
+                Assert.Equal(Ad, Ui.Al<TextBox>(Ürünler, "textBox_KategoriAd").Text);
+                Ui.Al<TextBox>(Ürünler, "textBox_KategoriAd").Text = Ad + " YENİ";
+                Ui.Tıkla(Ürünler, "button_KategoriKaydet");
+                Assert.Equal(Ad + " YENİ", Ui.Tek("select kategoriad from tbl_urunkategori where kategoriid = @p0", ID));
+
+                Ui.Hücre(Grid, "Sil", Satır());
+                Assert.Equal("Y", Ui.Tek("select kategorisil from tbl_urunkategori where kategoriid = @p0", ID));
+                Ürünler.Close();
+            });
         }
     }
 }
