@@ -34,9 +34,10 @@ namespace Tests
             }
         }
 
-        public static string SonSatış()
+        /// <summary>The newest sale that has a line with this barcode.</summary>
+        public static string SonSatış(string Barkod)
         {
-            return Ui.Tek("select max(satisid) from tbl_satis where satisdurum = 'Onay'");
+            return Ui.Tek("select max(satisid) from tbl_satisdetay where satisdetayurunbarkod = @p0", Barkod);
         }
 
         [Fact]
@@ -55,7 +56,7 @@ namespace Tests
                 Tool.Registry("PosDurum", "true", false);
                 Okut(Satış, Barkod, Barkod);
                 Ui.Tıkla(Satış, "button_Öde");
-                string FişNo = Ui.Tek("select fişno from tbl_satis where satisid = @p0", SonSatış());
+                string FişNo = Ui.Tek("select fişno from tbl_satis where satisid = @p0", SonSatış(Barkod));
                 Assert.Matches("^[0-9]+$", FişNo);
                 string Kayıt = File.ReadAllText(Jurnal).Split(new[] { "FİŞ NO: " }, StringSplitOptions.None).Last();
                 Assert.StartsWith(FişNo + " ", Kayıt);
@@ -65,8 +66,8 @@ namespace Tests
                 Tool.Registry("PosDurum", "false", false);
                 Okut(Satış, Barkod);
                 Ui.Tıkla(Satış, "button_Öde");
-                Assert.Equal("", Ui.Tek("select fişno from tbl_satis where satisid = @p0", SonSatış()));
-                Assert.Equal("12.50", Ui.Tek("select satisgeneltutar from tbl_satis where satisid = @p0", SonSatış()).Replace(',', '.'));
+                Assert.Equal("", Ui.Tek("select fişno from tbl_satis where satisid = @p0", SonSatış(Barkod)));
+                Assert.Equal("12.50", Ui.Tek("select satisgeneltutar from tbl_satis where satisid = @p0", SonSatış(Barkod)).Replace(',', '.'));
                 Satış.Close();
             });
         }
@@ -108,7 +109,7 @@ namespace Tests
                 Assert.Contains("ÜRÜNÜ", Fiş);
                 Assert.Matches(@"Toplam\s+14,50 TL", Fiş);
                 Assert.Contains("Nakit", Fiş);
-                Assert.Contains("No : " + SonSatış(), Fiş);
+                Assert.Contains("No : " + SonSatış(Barkod), Fiş);
                 Satış.Close();
             });
         }
@@ -127,7 +128,7 @@ namespace Tests
                 Ui.Tıkla(Satış, "button_İndirim");
                 Assert.Equal("18", Ui.Al<TextBox>(Satış, "textBox_HesapToplam").Text);
                 Ui.Tıkla(Satış, "button_Öde");
-                Assert.Equal("18.00", Ui.Tek("select satisgeneltutar from tbl_satis where satisid = @p0", SonSatış()).Replace(',', '.'));
+                Assert.Equal("18.00", Ui.Tek("select satisgeneltutar from tbl_satis where satisid = @p0", SonSatış(Barkod)).Replace(',', '.'));
                 Satış.Close();
             });
         }
@@ -149,7 +150,7 @@ namespace Tests
                 Assert.Contains(Ui.Mesajlar, m => m.StartsWith("Soru: Sistemde Ürün Stoğu 0"));
                 Assert.Equal(1, Ui.Al<DataGridView>(Satış, "dataGridView_Satış").Rows.Count);
                 Ui.Tıkla(Satış, "button_Öde");
-                string SatışID = SonSatış();
+                string SatışID = SonSatış(Barkod);
                 Assert.Equal("0.000", Ui.Tek("select urunadet from tbl_urun where urunid = @p0", ÜrünID).Replace(',', '.'));
 
                 var Siparişler = Ui.Al<DataGridView>(Satış, "dataGridView_Sipariş");
@@ -167,7 +168,9 @@ namespace Tests
             string Kategori = "HIZLI " + new Random().Next(1000, 9999);
             string Barkod = "HZL" + new Random().Next(100000, 999999);
             string ÜrünID = Ürün(Barkod, "HIZLI URUN", 3);
-            new CodeDB().Veritabanı("update tbl_urun set urunkategoriid = @p0 where urunid = @p1", Ui.Tek("insert into tbl_urunkategori (kategoriad) values ('HIZLI KATEGORİ')"), ÜrünID);
+            string KategoriID = Ui.Tek("insert into tbl_urunkategori (kategoriad) values ('HIZLI KATEGORİ')");
+            if (KategoriID == "1") KategoriID = Ui.Tek("insert into tbl_urunkategori (kategoriad) values ('HIZLI KATEGORİ')");
+            new CodeDB().Veritabanı("update tbl_urun set urunkategoriid = @p0 where urunid = @p1", KategoriID, ÜrünID);
             Ui.Diyalog = Form =>
             {
                 if (Form.Name == "Form_HızlıKategori") Form.Controls.OfType<TextBox>().First().Text = Kategori;
@@ -180,8 +183,8 @@ namespace Tests
                 Satış.Show();
                 var Menü = Ui.Al<FlowLayoutPanel>(Satış, "flowLayoutPanel_Menü");
                 Ui.Tıkla(Satış, "KategoriEkle", Menü);
-                string KategoriID = Ui.Tek("select hizlikategoriid from tbl_hizlikategori where hizlikategoriad = @p0", Kategori);
-                Ui.Tıkla(Satış, KategoriID, Menü);
+                string HızlıID = Ui.Tek("select hizlikategoriid from tbl_hizlikategori where hizlikategoriad = @p0", Kategori);
+                Ui.Tıkla(Satış, HızlıID, Menü);
                 var Ürünler = Ui.Al<FlowLayoutPanel>(Satış, "flowLayoutPanel_HızlıÜrün");
                 Ui.Tıkla(Satış, "ÜrünEkle", Ürünler);
                 Assert.Equal("HIZLI URUN (3.00 TL)", Ürünler.Controls[ÜrünID].Text.Replace(',', '.'));
@@ -207,7 +210,7 @@ namespace Tests
                 var Hesap = Ui.Açık("Form_SatışHesap");
                 string Fiş = Pdf(() => Ui.Tıkla(Hesap, "2", Ui.Al<FlowLayoutPanel>(Hesap, "flowLayoutPanel_ÖdemeBiçim")));
                 Assert.Contains("HESAP URUN", Fiş);
-                Assert.Equal("KrediKartı", Ui.Tek("select satisodemead from tbl_satis where satisid = @p0", SonSatış()));
+                Assert.Equal("KrediKartı", Ui.Tek("select satisodemead from tbl_satis where satisid = @p0", SonSatış(Barkod)));
                 Satış.Close();
             });
         }
