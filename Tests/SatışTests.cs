@@ -214,5 +214,40 @@ namespace Tests
                 Satış.Close();
             });
         }
+    
+        [Fact]
+        public void Paid_amount_gives_the_change_a_selected_line_is_deleted_and_customer_slots_keep_their_sales()
+        {
+            string Barkod = "MUS" + new Random().Next(100000, 999999), Diğer = Barkod + "2";
+            Ürün(Barkod, "BIRINCI URUN", 20);
+            Ürün(Diğer, "IKINCI URUN", 5);
+            Ui.Çalıştır(() =>
+            {
+                var Satış = new Form_Satış();
+                Satış.Show();
+                var Grid = Ui.Al<DataGridView>(Satış, "dataGridView_Satış");
+                var Müşteriler = Ui.Al<FlowLayoutPanel>(Satış, "flowLayoutPanel_Müşteri");
+                Okut(Satış, Diğer, Barkod);
+                Ui.Hücre(Grid, "Ürün Ad", Grid.Rows.Cast<DataGridViewRow>().First(r => CodeÖzellik.Yazı(r.Cells["satisdetayurunbarkod"].Value) == Diğer).Index);
+                Ui.Tıkla(Satış, "button_Sil");
+                Assert.Equal(1, Grid.Rows.Count);
+
+                Ui.Tıkla(Satış, "1", Müşteriler);
+                Assert.Equal(0, Grid.Rows.Count);
+                Okut(Satış, Diğer);
+                Ui.Tıkla(Satış, "0", Müşteriler);
+                Assert.Equal(Barkod, CodeÖzellik.Yazı(Grid.Rows[0].Cells["satisdetayurunbarkod"].Value));
+
+                Ui.Al<TextBox>(Satış, "textBox_Numara").Text = "50";
+                Ui.Tıkla(Satış, "button_Ödenen");
+                Assert.Equal("30", Ui.Al<TextBox>(Satış, "textBox_HesapParaÜstü").Text);
+                Ui.Tıkla(Satış, "button_Öde");
+                Assert.Equal("30.00", Ui.Tek("select satisparaustu from tbl_satis where satisid = @p0", SonSatış(Barkod)).Replace(',', '.'));
+
+                Ui.Tıkla(Satış, "1", Müşteriler);
+                Assert.Equal(Diğer, CodeÖzellik.Yazı(Grid.Rows[0].Cells["satisdetayurunbarkod"].Value));
+                Satış.Close();
+            });
+        }
     }
 }
