@@ -249,5 +249,35 @@ namespace Tests
                 Satış.Close();
             });
         }
+    
+        [Fact]
+        public void A_return_line_with_its_price_is_taken_off_the_sale()
+        {
+            string Barkod = "IAD" + new Random().Next(100000, 999999), Diğer = Barkod + "2";
+            Ürün(Barkod, "IADE URUN", 20);
+            Ürün(Diğer, "SATILAN URUN", 25);
+            Ui.Diyalog = Form =>
+            {
+                if (Form.Name != "Form_İadeFiyat") return;
+                Form.Controls.OfType<TextBox>().First().Text = "15";
+                Form.Controls.OfType<Button>().First().PerformClick();
+            };
+            Ui.Çalıştır(() =>
+            {
+                var Satış = new Form_Satış();
+                Satış.Show();
+                var Grid = Ui.Al<DataGridView>(Satış, "dataGridView_Satış");
+                Okut(Satış, Barkod, Diğer);
+                Ui.Hücre(Grid, "Ürün Ad", Grid.Rows.Cast<DataGridViewRow>().First(r => CodeÖzellik.Yazı(r.Cells["satisdetayurunbarkod"].Value) == Barkod).Index);
+                Ui.Tıkla(Satış, "button_Iade");
+                Assert.Equal("10", Ui.Al<TextBox>(Satış, "textBox_HesapTutar").Text);
+                Ui.Tıkla(Satış, "button_Öde");
+                string SatışID = SonSatış(Barkod);
+                Assert.Equal("15.00", Ui.Tek("select satisiadetutar from tbl_satis where satisid = @p0", SatışID).Replace(',', '.'));
+                Assert.Equal("10.00", Ui.Tek("select satisgeneltutar from tbl_satis where satisid = @p0", SatışID).Replace(',', '.'));
+                Satış.Close();
+            });
+            Ui.Diyalog = null;
+        }
     }
 }
