@@ -38,6 +38,7 @@ namespace Tests
             {
                 var DB = new CodeDB();
                 string ID = Ui.Tek("insert into tbl_musteri (musteriadsoyad,musterinot) values (@p0,@p1)", "YEDEK TEST", "satır\n'iki'");
+                string Çağrı = Ui.Tek("insert into tbl_gelensiparis (gelensiparistarih) values ('2026-01-02 03:04:05')");
                 string Dosya = Path.Combine(Path.GetTempPath(), "yedek_test.sql");
                 File.Delete(Path.ChangeExtension(Dosya, "zip"));
 
@@ -48,6 +49,7 @@ namespace Tests
                 DB.Veritabanı("delete from tbl_musteri where musteriid = @p0", ID);
                 DB.Backup(Path.ChangeExtension(Dosya, "zip"));
                 Assert.Equal("satır\n'iki'", Ui.Tek("select musterinot from tbl_musteri where musteriid = @p0", ID));
+                Assert.Equal("1", Ui.Tek("select count(*) from tbl_gelensiparis where gelensiparisid = @p0 and gelensiparistarih = '2026-01-02 03:04:05'", Çağrı));
             });
         }
 

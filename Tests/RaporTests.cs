@@ -34,7 +34,9 @@ namespace Tests
 
                 Ui.Tıkla(Rapor, "button_RaporGünSonu");
                 var Grid = Ui.Al<DataGridView>(Rapor, "dataGridView_Rapor");
-                int Satır = Grid.Rows.Cast<DataGridViewRow>().First(r => CodeÖzellik.Yazı(r.Cells["gunsonuid"].Value) == GünSonu).Index;
+                var Bulunan = Grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => CodeÖzellik.Yazı(r.Cells["gunsonuid"].Value) == GünSonu);
+                Assert.True(Bulunan != null, GünSonu + " not among " + Grid.Rows.Count + " rows; " + string.Join(" | ", Ui.Mesajlar));
+                int Satır = Bulunan.Index;
                 Assert.Contains("(Nakit)", SatışTests.Pdf(() => Ui.Hücre(Grid, "Yazdır", Satır)));
                 Rapor.Close();
             });

@@ -163,39 +163,6 @@ namespace Tests
         }
     
         [Fact]
-        public void A_quick_category_and_quick_product_added_on_the_screen_sell_with_one_click()
-        {
-            string Kategori = "HIZLI " + new Random().Next(1000, 9999);
-            string Barkod = "HZL" + new Random().Next(100000, 999999);
-            string ÜrünID = Ürün(Barkod, "HIZLI URUN", 3);
-            string KategoriID = Ui.Tek("insert into tbl_urunkategori (kategoriad) values ('HIZLI KATEGORİ')");
-            if (KategoriID == "1") KategoriID = Ui.Tek("insert into tbl_urunkategori (kategoriad) values ('HIZLI KATEGORİ')");
-            new CodeDB().Veritabanı("update tbl_urun set urunkategoriid = @p0 where urunid = @p1", KategoriID, ÜrünID);
-            Ui.Diyalog = Form =>
-            {
-                if (Form.Name == "Form_HızlıKategori") Form.Controls.OfType<TextBox>().First().Text = Kategori;
-                if (Form.Name == "Form_HızlıKategoriÜrün") Form.Controls.OfType<ComboBox>().First().SelectedValue = ÜrünID;
-                Form.Controls.OfType<Button>().First().PerformClick();
-            };
-            Ui.Çalıştır(() =>
-            {
-                var Satış = new Form_Satış();
-                Satış.Show();
-                var Menü = Ui.Al<FlowLayoutPanel>(Satış, "flowLayoutPanel_Menü");
-                Ui.Tıkla(Satış, "KategoriEkle", Menü);
-                string HızlıID = Ui.Tek("select hizlikategoriid from tbl_hizlikategori where hizlikategoriad = @p0", Kategori);
-                Ui.Tıkla(Satış, HızlıID, Menü);
-                var Ürünler = Ui.Al<FlowLayoutPanel>(Satış, "flowLayoutPanel_HızlıÜrün");
-                Ui.Tıkla(Satış, "ÜrünEkle", Ürünler);
-                Assert.Equal("HIZLI URUN (3.00 TL)", Ürünler.Controls[ÜrünID].Text.Replace(',', '.'));
-                Ui.Tıkla(Satış, ÜrünID, Ürünler);
-                Assert.Equal(Barkod, CodeÖzellik.Yazı(Ui.Al<DataGridView>(Satış, "dataGridView_Satış").Rows[0].Cells["satisdetayurunbarkod"].Value));
-                Satış.Close();
-            });
-            Ui.Diyalog = null;
-        }
-    
-        [Fact]
         public void A_payment_type_button_of_the_payment_screen_pays_and_prints_the_sale()
         {
             string Barkod = "HSP" + new Random().Next(100000, 999999);

@@ -121,7 +121,8 @@ namespace Tests
         /// <summary>Clicks a button that the screen made at run time, found by its Name.</summary>
         public static void Tıkla(Form Form, string Ad, Control İçinde)
         {
-            ((Button)İçinde.Controls[Ad]).PerformClick();
+            var Düğme = İçinde.Controls[Ad] ?? throw new Exception("no button " + Ad + " among " + string.Join(",", İçinde.Controls.Cast<Control>().Select(c => c.Name)));
+            Çağır(Düğme, "OnClick", EventArgs.Empty);
         }
 
         /// <summary>Clicks a grid cell as a user would: the row is selected, then the click events run.</summary>

@@ -105,5 +105,37 @@ namespace Tests
                 Ürünler.Close();
             });
         }
+    
+        [Fact]
+        public void A_product_found_by_search_is_edited_and_deleted()
+        {
+            new CodeDB().Veritabanı("insert into tbl_urunkategori (kategoriad) values ('ARA KATEGORİ')");
+            string Barkod = "ARA" + new Random().Next(100000, 999999);
+            string Ürün = SatışTests.Ürün(Barkod, "ARANAN URUN", 10);
+            Ui.Çalıştır(() =>
+            {
+                var Ürünler = new Form_ÜrünGiriş();
+                Ürünler.Show();
+                Ui.Al<TextBox>(Ürünler, "textBox_ÜrünAra").Text = Barkod;
+                Ui.Tıkla(Ürünler, "button_ÜrünAra");
+                var Grid = Ui.Al<DataGridView>(Ürünler, "dataGridView_ÜrünGiriş");
+                Assert.Equal(1, Grid.Rows.Count);
+                Assert.Equal("ARANAN URUN", Ui.Al<TextBox>(Ürünler, "textBox_ÜrünAd").Text);
+
+                Ui.Al<ComboBox>(Ürünler, "comboBox_ÜrünKategori").SelectedIndex = 1;
+                Ui.Al<TextBox>(Ürünler, "textBox_ÜrünFiyat").Text = "15";
+                Ui.Tıkla(Ürünler, "button_ÜrünKaydet");
+                Assert.Equal("15.00", Ui.Tek("select urunfiyat from tbl_urun where urunid = @p0", Ürün).Replace(',', '.'));
+
+                Ui.Al<TextBox>(Ürünler, "textBox_ÜrünAra").Text = Barkod;
+                Ui.Tıkla(Ürünler, "button_ÜrünAra");
+                Ui.Hücre(Grid, "Sil", 0);
+                Assert.Equal("Y", Ui.Tek("select urunsil from tbl_urun where urunid = @p0", Ürün));
+                Ui.Al<TextBox>(Ürünler, "textBox_ÜrünAra").Text = Barkod;
+                Ui.Tıkla(Ürünler, "button_ÜrünAra");
+                Assert.Equal(0, Grid.Rows.Count);
+                Ürünler.Close();
+            });
+        }
     }
 }

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Text;
+using MySql.Data.Types;
 
 namespace MySql.Data.MySqlClient
 {
@@ -34,6 +35,7 @@ namespace MySql.Data.MySqlClient
         {
             if (value == null || value is DBNull) return "NULL";
             if (value is byte[] bytes) return bytes.Length == 0 ? "''" : "0x" + BitConverter.ToString(bytes).Replace("-", "");
+            if (value is MySqlDateTime zaman) return zaman.IsValidDateTime ? Value(zaman.GetDateTime()) : "'0000-00-00 00:00:00'";
             if (value is DateTime date) return date == DateTime.MinValue ? "'0000-00-00 00:00:00'" : "'" + date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
             if (value is bool b) return b ? "1" : "0";
             if (value is IFormattable number && !(value is TimeSpan)) return number.ToString(null, CultureInfo.InvariantCulture);

@@ -133,7 +133,7 @@ namespace ZalreTixSatis
             CodeSorgu.CheckBox(checkBox_İadeBarkodu, "iadebarkoducikar", false);
             CodeSorgu.CheckBox(checkBox_MarketBarkodu, "marketbarkoducikar", false);
             CodeSorgu.CheckBox(checkBox_KağıtReklam, "kagitreklam", false);
-            CodeDB.Veritabanı("update tbl_ayarprogram set kritikstokadet = @p0,kagitnot = @p1", CodeÖzellik.Double(textBox_KritikStok.Text), textBox_KağıtNot.Text.Replace("\r", ""));
+            CodeDB.Veritabanı("update tbl_ayarprogram set kritikstokadet = @p0,kagitnot = @p1", CodeÖzellik.Int(textBox_KritikStok.Text), textBox_KağıtNot.Text.Replace("\r", ""));
             CodeTool.Uyarı("Program Ayarları Kaydedildi.", "Başarılı", 1000);
         }
         #endregion
