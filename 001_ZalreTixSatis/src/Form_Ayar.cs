@@ -66,7 +66,8 @@ namespace ZalreTixSatis
             CodeDB.Array_ComboBox(comboBox_Pos, Pos, "Seçiniz");
             comboBox_Pos.SelectedValue = CodeTool.Registry("Pos", null, false);
             checkBox_PosDurum.Checked = CodeTool.Registry("PosDurum", null, false) == "true";
-            textBox_PosAdres.Text = CodeTool.Registry("PosAdres", null, false).Replace("null", "");
+            string PosAdres = CodeTool.Registry("PosAdres", null, false);
+            textBox_PosAdres.Text = PosAdres == "null" ? "" : PosAdres;
             CodeSorgu.CheckBox(checkBox_CallerID, "CallerID", true);
             CodeSorgu.CheckBox(checkBox_PersonelOtoGiriş, "PersonelOtoGiriş", true);
         }
@@ -259,11 +260,11 @@ namespace ZalreTixSatis
 
         private void button_PosKontrol_Click(object sender, EventArgs e)
         {
-            button_SistemKaydet_Click(sender, e);
+            Sistem_Kaydet();
             CodePos.Hugin_Status(true);
         }
 
-        private void button_SistemKaydet_Click(object sender, EventArgs e)
+        void Sistem_Kaydet()
         {
             if (CodeÖzellik.Value(comboBox_YedekDisk) != "-1") CodeTool.Registry("YedekDisk", CodeÖzellik.Value(comboBox_YedekDisk), false);
             if (CodeÖzellik.Value(comboBox_Pos) != "-1") CodeTool.Registry("Pos", CodeÖzellik.Value(comboBox_Pos), false);
@@ -271,7 +272,12 @@ namespace ZalreTixSatis
             CodeTool.Registry("PosAdres", textBox_PosAdres.Text.Trim(), false);
             CodeSorgu.CheckBox(checkBox_CallerID, "CallerID", false);
             CodeSorgu.CheckBox(checkBox_PersonelOtoGiriş, "PersonelOtoGiriş", false);
-            if (sender == button_SistemKaydet) CodeTool.Uyarı("Sistem Ayarları Kaydedildi.", "Başarılı", 1000);
+        }
+
+        private void button_SistemKaydet_Click(object sender, EventArgs e)
+        {
+            Sistem_Kaydet();
+            CodeTool.Uyarı("Sistem Ayarları Kaydedildi.", "Başarılı", 1000);
         }
         #endregion
     }
