@@ -5,6 +5,7 @@ using ZalreTixSatis;
 
 namespace Tests
 {
+    [Collection("Ui")]
     public class AnaSayfaTests
     {
         [Fact]

@@ -6,6 +6,7 @@ using ZalreTixSatis;
 
 namespace Tests
 {
+    [Collection("Ui")]
     public class AyarTests
     {
         static Form_Ayar Aç(string Sayfa)

@@ -4,6 +4,7 @@ using ZalreTixSatis;
 
 namespace Tests
 {
+    [Collection("Ui")]
     public class BaşlaTests
     {
         [Fact]

@@ -9,6 +9,7 @@ using ZalreTixSatis;
 
 namespace Tests
 {
+    [Collection("Ui")]
     public class CihazTests
     {
         public static string Çalışma(string Dosya)

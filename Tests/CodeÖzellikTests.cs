@@ -8,6 +8,7 @@ using Xunit;
 
 namespace Tests
 {
+    [Collection("Ui")]
     public class CodeÖzellikTests
     {
         [Fact]

@@ -7,6 +7,7 @@ using ZalreTixSatis;
 
 namespace Tests
 {
+    [Collection("Ui")]
     public class GirişTests
     {
         static readonly CodeTool Tool = new CodeTool();

@@ -9,6 +9,7 @@ using Xunit;
 
 namespace Tests
 {
+    [Collection("Ui")]
     public class KütüphaneTests
     {
         [Fact]

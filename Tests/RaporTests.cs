@@ -6,6 +6,7 @@ using ZalreTixSatis;
 
 namespace Tests
 {
+    [Collection("Ui")]
     public class RaporTests
     {
         [Fact]

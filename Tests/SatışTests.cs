@@ -8,6 +8,7 @@ using ZalreTixSatis;
 
 namespace Tests
 {
+    [Collection("Ui")]
     public class SatışTests
     {
         static readonly CodeTool Tool = new CodeTool();

@@ -8,9 +8,17 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using MiveNix;
+using Xunit;
 
 namespace Tests
 {
+    /// <summary>Every test class is in this one collection, whose fixture starts the forms thread and the database before the first test.</summary>
+    [CollectionDefinition("Ui")]
+    public class UiKoleksiyon : ICollectionFixture<UiKoleksiyon.Hazır>
+    {
+        public class Hazır { public Hazır() { Ui.Çalıştır(() => { }); } }
+    }
+
     public static class Ui
     {
         /// <summary>Every message box seen, as "caption: text".</summary>
@@ -49,7 +57,7 @@ namespace Tests
             Çalıştır(() =>
             {
                 Çağır(new ZalreTixSatis.Form_Başla(), "Kurulum_Ayar");
-                if (CodeÖzellik.DataTable_Tek(new CodeDB().Veritabanı("show tables like 'tbl_urun'")) == "false")
+                if (!new CodeDB().DB_Connect() || CodeÖzellik.DataTable_Tek(new CodeDB().Veritabanı("show tables like 'tbl_urun'")) == "false")
                 {
                     new CodeTool().Registry("DBKontrol", "true", false);
                     new CodeSorgu().Veritabanı_Kontrol();

@@ -7,6 +7,7 @@ using ZalreTixSatis;
 
 namespace Tests
 {
+    [Collection("Ui")]
     public class İadeTests
     {
         /// <summary>A past paid sale of 3 of a product (90 TL) whose stock is now 5.</summary>
