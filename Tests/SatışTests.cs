@@ -247,5 +247,84 @@ namespace Tests
             });
             Ui.Diyalog = null;
         }
+    
+
+        [Fact]
+        public void A_scale_barcode_and_an_in_store_barcode_sell_the_quantity_they_carry()
+        {
+            var Sayı = new Random();
+            string Terazi = "21" + Sayı.Next(10000, 99999) + Sayı.Next(10000, 99999), İç = "9" + Sayı.Next(100000, 999999);
+            Ürün(Terazi, "TERAZI URUN", 40, "KG");
+            Ürün(İç, "IC BARKOD URUN", 3);
+            Ui.Çalıştır(() =>
+            {
+                var Satış = new Form_Satış();
+                Satış.Show();
+                Okut(Satış, Terazi + "00925", İç + "02000");
+                string SatışID = SonSatış(Terazi);
+                Assert.Equal("0.925 37.00", Ui.Tek("select concat(satisdetayurunadet,' ',satisdetayurungeneltutar) from tbl_satisdetay where satisid = @p0 and satisdetayurunbarkod = @p1", SatışID, Terazi));
+                Assert.Equal("2.000 6.00", Ui.Tek("select concat(satisdetayurunadet,' ',satisdetayurungeneltutar) from tbl_satisdetay where satisid = @p0 and satisdetayurunbarkod = @p1", SatışID, İç));
+                Assert.Equal("43", Ui.Al<TextBox>(Satış, "textBox_HesapToplam").Text);
+                Ui.Tıkla(Satış, "button_TümSil");
+                Satış.Close();
+            });
+        }
+
+        [Fact]
+        public void A_selected_lines_quantity_and_discount_change_only_that_line()
+        {
+            string Barkod = "ADT" + new Random().Next(100000, 999999), Diğer = Barkod + "2";
+            Ürün(Barkod, "ADET URUN", 10);
+            Ürün(Diğer, "DIGER URUN", 4);
+            Ui.Çalıştır(() =>
+            {
+                var Satış = new Form_Satış();
+                Satış.Show();
+                var Grid = Ui.Al<DataGridView>(Satış, "dataGridView_Satış");
+                var Numara = Ui.Al<TextBox>(Satış, "textBox_Numara");
+                Okut(Satış, Barkod, Diğer);
+                Func<int> Satır = () => Grid.Rows.Cast<DataGridViewRow>().First(r => CodeÖzellik.Yazı(r.Cells["satisdetayurunbarkod"].Value) == Barkod).Index;
+                Ui.Hücre(Grid, "Ürün Ad", Satır());
+                Numara.Text = "3";
+                Ui.Tıkla(Satış, "button_Adet");
+                Ui.Hücre(Grid, "Ürün Ad", Satır());
+                Numara.Text = "5";
+                Ui.Tıkla(Satış, "button_İndirim");
+                Assert.Equal("29", Ui.Al<TextBox>(Satış, "textBox_HesapToplam").Text);
+                Ui.Tıkla(Satış, "button_Öde");
+                string SatışID = SonSatış(Barkod);
+                Assert.Equal("3.000 25.00", Ui.Tek("select concat(satisdetayurunadet,' ',satisdetayurungeneltutar) from tbl_satisdetay where satisid = @p0 and satisdetayurunbarkod = @p1", SatışID, Barkod));
+                Assert.Equal("1.000 4.00", Ui.Tek("select concat(satisdetayurunadet,' ',satisdetayurungeneltutar) from tbl_satisdetay where satisid = @p0 and satisdetayurunbarkod = @p1", SatışID, Diğer));
+                Assert.Equal("29.00", Ui.Tek("select satisgeneltutar from tbl_satis where satisid = @p0", SatışID).Replace(',', '.'));
+                Satış.Close();
+            });
+        }
+
+        [Fact]
+        public void Print_and_delete_prints_the_receipt_and_keeps_no_sale_while_a_scanned_receipt_number_opens_its_sale()
+        {
+            string Barkod = "YSL" + new Random().Next(100000, 999999);
+            Ürün(Barkod, "YAZSIL URUN", 6);
+            Yazıcı("Adisyon");
+            string Ödenmiş = Ui.Tek("insert into tbl_satis (satiszaman,satisdurum,satisodemeid,satisodemead,satisgeneltutar) values (now(),'Onay',1,'Nakit',17)");
+            Ui.Çalıştır(() =>
+            {
+                var Satış = new Form_Satış();
+                Satış.Show();
+                Okut(Satış, Barkod);
+                string SatışID = SonSatış(Barkod);
+                Assert.Contains("YAZSIL URUN", Pdf(() => Ui.Tıkla(Satış, "button_YazSil")));
+                Assert.Equal("0", Ui.Tek("select count(*) from tbl_satis where satisid = @p0", SatışID));
+                Assert.Equal("0", Ui.Tek("select count(*) from tbl_satisdetay where satisdetayurunbarkod = @p0", Barkod));
+                Assert.Equal(0, Ui.Al<DataGridView>(Satış, "dataGridView_Satış").Rows.Count);
+
+                Okut(Satış, Ödenmiş);
+                var Kapat = Ui.Açık("Form_SatışKapat");
+                Assert.NotNull(Kapat);
+                Assert.Equal("17,00", Ui.Al<TextBox>(Kapat, "textBox_HesapToplam").Text);
+                Kapat.Close();
+                Satış.Close();
+            });
+        }
     }
 }

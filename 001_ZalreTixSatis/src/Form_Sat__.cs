@@ -19,6 +19,7 @@ namespace ZalreTixSatis
         string FişNo = null;
         string Barkod = string.Empty, ÜrünID = string.Empty;
         double ÜrünAdet = 1, ÜrünKgToplam = 0, ÜrünKg = 0, ÜrünTutar = 0;
+        bool BarkodAdet = false;
         string Girilenİndirim = "0", SatışGenelTutar = "0", SatışID = string.Empty, SatışDetayID = string.Empty, SatışDetayID_SİL = string.Empty;
         string Ürünİade = string.Empty;
         string ÖdemeID = string.Empty, ÖdemeAd = string.Empty, Ödemeİndirim = string.Empty, ÖdemeKomisyon = string.Empty;
@@ -440,11 +441,11 @@ namespace ZalreTixSatis
                 if (Birim == "KG")
                 {
                     string KG = textBox_TartıKg.Text;
-                    this.ÜrünAdet = CodeÖzellik.Double(KG);
+                    if (!BarkodAdet) this.ÜrünAdet = CodeÖzellik.Double(KG); //Adet Barkoddan Gelmediyse
                 }
                 else
                 {
-                    if (SatışDetayID == "") this.ÜrünAdet = 1;
+                    if (SatışDetayID == "" && !BarkodAdet) this.ÜrünAdet = 1;
                 }
 
                 //Stok Kontrolü
@@ -683,6 +684,7 @@ namespace ZalreTixSatis
                             string Barkod3 = Barkod.Substring(14);
                             ÜrünID = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select * from tbl_urun where urunsil = 'N' and urunbarkod = '" + SQL_Yazı(Barkod1) + "'"), false);
                             ÜrünAdet = Convert.ToDouble(Barkod2 + "," + Barkod3);
+                            BarkodAdet = true;
                             if (ÜrünID == "false") CodeTool.Uyarı("Ürün Sistemde Bulunamadı !", "Ürün", 1000);
                             else Satış_Kaydet();
                         }
@@ -692,6 +694,7 @@ namespace ZalreTixSatis
                             string Barkod1 = Barkod.Substring(0, 7);
                             if (Barkod1 == "0000000") ÜrünAdet = Convert.ToDouble(Barkod.Substring(7, 4) + "," + Barkod.Substring(11));
                             else ÜrünAdet = Convert.ToDouble(Barkod.Substring(7, 2) + "," + Barkod.Substring(9));
+                            BarkodAdet = true;
                             ÜrünID = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select * from tbl_urun where urunsil = 'N' and urunbarkod = '" + SQL_Yazı(Barkod1) + "'"), false);
                             if (ÜrünID == "false") CodeTool.Uyarı("Ürün Sistemde Bulunamadı !", "Ürün", 1000);
                             else Satış_Kaydet();
@@ -702,6 +705,7 @@ namespace ZalreTixSatis
                     Barkod = string.Empty;
                     ÜrünID = string.Empty;
                     ÜrünAdet = 1;
+                    BarkodAdet = false;
 
                     textBox_Numara.Clear();
                     SatışDetayID = string.Empty;
