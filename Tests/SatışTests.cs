@@ -326,5 +326,74 @@ namespace Tests
                 Satış.Close();
             });
         }
+    
+
+        [Fact]
+        public void Quick_categories_and_products_are_added_edited_with_ctrl_removed_and_sell_with_one_click()
+        {
+            string Sayı = new Random().Next(100000, 999999).ToString(), Kategori = "HIZLI " + Sayı, Barkod = "HZL" + Sayı;
+            string ÜrünID = Ürün(Barkod, "HIZLI URUN", 3);
+            new CodeDB().Veritabanı("update tbl_urun set urunkategoriid = 0 where urunid = @p0", ÜrünID);
+            string Resim = Path.Combine(Path.GetTempPath(), "hizli.jpg");
+            new System.Drawing.Bitmap(40, 30).Save(Resim, System.Drawing.Imaging.ImageFormat.Jpeg);
+            string Yazı = Kategori, Düğme = "Hızlı Kategori Ekle";
+            Ui.Diyalog = Form =>
+            {
+                if (Form.Name == "Form_HızlıKategori") Form.Controls.OfType<TextBox>().First().Text = Yazı;
+                else if (Form.Name == "Form_HızlıKategoriÜrün")
+                {
+                    Form.Controls.OfType<ComboBox>().First().SelectedValue = ÜrünID;
+                    if (Düğme == "Hızlı Ürün Ekle") Ui.Çağır(Form.Controls.OfType<PictureBox>().First(), "OnClick", EventArgs.Empty);
+                }
+                else // the picture's file dialog
+                {
+                    Tümü(Form).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Resim;
+                    Tümü(Form).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                    return;
+                }
+                Form.Controls.OfType<Button>().First(b => b.Text == Düğme).PerformClick();
+            };
+            Ui.Çalıştır(() =>
+            {
+                var Satış = new Form_Satış();
+                Satış.Show();
+                var Menü = Ui.Al<FlowLayoutPanel>(Satış, "flowLayoutPanel_Menü");
+                var Ürünler = Ui.Al<FlowLayoutPanel>(Satış, "flowLayoutPanel_HızlıÜrün");
+                Ui.Tıkla(Satış, "KategoriEkle", Menü);
+                string HızlıID = Ui.Tek("select max(hizlikategoriid) from tbl_hizlikategori where hizlikategoriad = @p0", Kategori);
+                Assert.Equal(Kategori, Menü.Controls[HızlıID].Text);
+
+                Ui.Ctrl(true);
+                (Yazı, Düğme) = (Kategori + " YENİ", "Hızlı Kategori Düzenle");
+                Ui.Tıkla(Satış, HızlıID, Menü);
+                Ui.Ctrl(false);
+                Assert.Equal(Kategori + " YENİ", Menü.Controls[HızlıID].Text);
+
+                Ui.Tıkla(Satış, HızlıID, Menü);
+                Düğme = "Hızlı Ürün Ekle";
+                Ui.Tıkla(Satış, "ÜrünEkle", Ürünler);
+                Assert.Equal("HIZLI URUN (3.00 TL)", Ürünler.Controls[ÜrünID].Text.Replace(',', '.'));
+                Assert.NotNull(Ürünler.Controls[ÜrünID].BackgroundImage);
+                Ui.Tıkla(Satış, ÜrünID, Ürünler);
+                Assert.Equal(Barkod, CodeÖzellik.Yazı(Ui.Al<DataGridView>(Satış, "dataGridView_Satış").Rows[0].Cells["satisdetayurunbarkod"].Value));
+
+                Ui.Ctrl(true);
+                Düğme = "Hızlı Ürün Kaldır";
+                Ui.Tıkla(Satış, ÜrünID, Ürünler);
+                Assert.Null(Ürünler.Controls[ÜrünID]);
+                Düğme = "Hızlı Kategori Kaldır";
+                Ui.Tıkla(Satış, HızlıID, Menü);
+                Ui.Ctrl(false);
+                Assert.Null(Menü.Controls[HızlıID]);
+                Ui.Tıkla(Satış, "button_TümSil");
+                Satış.Close();
+            });
+            Ui.Diyalog = null;
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Tümü(Control Kap)
+        {
+            return Kap.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Tümü(c)));
+        }
     }
 }

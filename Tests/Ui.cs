@@ -89,7 +89,7 @@ namespace Tests
                     }));
                 }
                 else if (Form.Modal && Diyalog != null && Sırada.Add(Form))
-                    Köprü.BeginInvoke(new Action(() => { Sırada.Remove(Form); Diyalog?.Invoke(Form); }));
+                    Köprü.BeginInvoke(new Action(() => { Diyalog?.Invoke(Form); Sırada.Remove(Form); }));
             }
         }
 
@@ -142,6 +142,14 @@ namespace Tests
             var Olay = new DataGridViewCellEventArgs(Kolon, Satır);
             Çağır(Grid, "OnCellClick", Olay);
             Çağır(Grid, "OnCellContentClick", Olay);
+        }
+
+        /// <summary>Holds the Ctrl key down (or lets it go) as Mono's X11 keyboard state sees it.</summary>
+        public static void Ctrl(bool Basılı)
+        {
+            var Tür = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11");
+            var Klavye = Tür.GetField("Keyboard", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            ((byte[])Klavye.GetType().GetField("key_state_table", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Klavye))[(int)Keys.ControlKey] = (byte)(Basılı ? 0x80 : 0);
         }
 
         public static Form Açık(string Ad)
