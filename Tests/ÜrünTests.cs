@@ -138,5 +138,34 @@ namespace Tests
                 Ürünler.Close();
             });
         }
+    
+
+        [Fact]
+        public void The_print_dialog_of_a_listed_product_prints_the_typed_number_of_labels_after_the_check_question()
+        {
+            string Barkod = "BRK" + new Random().Next(100000, 999999);
+            SatışTests.Ürün(Barkod, "BARKODLU URUN", 4);
+            SatışTests.Yazıcı("Etiket");
+            Ui.Mesajlar.Clear();
+            Ui.Diyalog = Form =>
+            {
+                if (Form.Name != "Form_Barkod") return;
+                Form.Controls.OfType<TextBox>().First().Text = "2";
+                Form.Controls.OfType<Button>().First(b => b.Text == "Barkod Yazdır").PerformClick();
+            };
+            Ui.Çalıştır(() =>
+            {
+                var Ürünler = new Form_ÜrünGiriş();
+                Ürünler.Show();
+                Ui.Al<TextBox>(Ürünler, "textBox_ÜrünAra").Text = Barkod;
+                Ui.Tıkla(Ürünler, "button_ÜrünAra");
+                string Etiket = SatışTests.Pdf(() => Ui.Hücre(Ui.Al<DataGridView>(Ürünler, "dataGridView_ÜrünGiriş"), "Yazdır", 0));
+                Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(Etiket, "BARKODLU URUN").Count);
+                Assert.Contains("Soru: Yazdırmadan Önce Barkodu Kontrol Ediniz !\nYanlış Ürünü Yazdırmayınız !", Ui.Mesajlar);
+                Assert.Null(Ui.Açık("Form_Barkod"));
+                Ürünler.Close();
+            });
+            Ui.Diyalog = null;
+        }
     }
 }
