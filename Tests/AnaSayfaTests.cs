@@ -55,5 +55,35 @@ namespace Tests
                 AnaSayfa.Dispose();
             });
         }
+    
+
+        [Fact]
+        public void The_status_buttons_show_the_register_disk_and_order_server_and_a_wrong_pin_is_told()
+        {
+            var Tool = new CodeTool();
+            Tool.Registry("PosDurum", "false", false);
+            Tool.Registry("Pos", "HUGİN", false);
+            Tool.Registry("PosAdres", "127.0.0.1:4444", false);
+            Ui.Mesajlar.Clear();
+            Ui.Çalıştır(() =>
+            {
+                var AnaSayfa = new Form_AnaSayfa();
+                AnaSayfa.Show();
+                Assert.Equal(System.Drawing.Color.Red, Ui.Al<Button>(AnaSayfa, "button_StatusPos").BackColor);
+                Assert.Equal(System.Drawing.Color.LawnGreen, Ui.Al<Button>(AnaSayfa, "button_StatusYedekleme").BackColor);
+                Assert.Equal(System.Drawing.Color.LawnGreen, Ui.Al<Button>(AnaSayfa, "button_Statusİnternet").BackColor);
+                Tool.Registry("PosDurum", "true", false);
+                Ui.Tıkla(AnaSayfa, "button_StatusPos");
+                Assert.Equal(System.Drawing.Color.LawnGreen, Ui.Al<Button>(AnaSayfa, "button_StatusPos").BackColor);
+                Ui.Tıkla(AnaSayfa, "button_StatusYedekleme");
+                Ui.Şifreler.Enqueue("000000");
+                Ui.Tıkla(AnaSayfa, "button_PersonelDeğiştir");
+                Assert.Equal("Pos: HUGİN Pos Bağlı.", Ui.Mesajlar[0]);
+                Assert.Contains("Boş Alan (MB): ", Ui.Mesajlar[1]);
+                Assert.Equal("Uyarı: Şifreye Ait Personel Bulunamadı !", Ui.Mesajlar[2]);
+                AnaSayfa.Dispose();
+            });
+            Tool.Registry("PosDurum", "false", false);
+        }
     }
 }
