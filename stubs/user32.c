@@ -4,13 +4,16 @@
 #include <X11/Xlib.h>
 #include <X11/Xatom.h>
 #include <X11/Xutil.h>
+#include <pthread.h>
 #include <stdlib.h>
 #include <string.h>
 
 #define WM_CLOSE 16
 
-/* A window may go away while it is searched; Xlib's default handler would end the process. */
+/* A window may go away while it is searched; Xlib's default handler would end the process.
+ * The handler is the process's own, so the calls that swap it take turns. */
 static int ignore(Display *d, XErrorEvent *e) { return 0; }
+static pthread_mutex_t turn = PTHREAD_MUTEX_INITIALIZER;
 
 static int title_is(Display *d, Window w, const char *title)
 {
@@ -51,10 +54,12 @@ void *FindWindow(const char *lpClassName, const char *lpWindowName)
     Window w;
     XErrorHandler old;
     if (!d || !lpWindowName) return NULL;
+    pthread_mutex_lock(&turn);
     old = XSetErrorHandler(ignore);
     w = search(d, DefaultRootWindow(d), lpWindowName);
     XSync(d, False);
     XSetErrorHandler(old);
+    pthread_mutex_unlock(&turn);
     XCloseDisplay(d);
     return (void *)w;
 }
@@ -72,10 +77,12 @@ void *SendMessage(void *hWnd, unsigned int Msg, void *wParam, void *lParam)
     ev.xclient.format = 32;
     ev.xclient.data.l[0] = XInternAtom(d, "WM_DELETE_WINDOW", False);
     ev.xclient.data.l[1] = CurrentTime;
+    pthread_mutex_lock(&turn);
     old = XSetErrorHandler(ignore);
     XSendEvent(d, (Window)hWnd, False, NoEventMask, &ev);
     XSync(d, False);
     XSetErrorHandler(old);
+    pthread_mutex_unlock(&turn);
     XCloseDisplay(d);
     return NULL;
 }
