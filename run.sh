@@ -45,9 +45,10 @@ standins() {
   for y in Adisyon Etiket; do
     lpstat -p "$y" >/dev/null 2>&1 || lpadmin -p "$y" -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_noopt.ppd
   done
-  # The backup disk: a small file system at a two-character path, as "E:" on Windows.
+  # The backup disk: a small file system at a two-character path, as "E:" on Windows (its source
+  # name starts with "/", as Mono lists only such mounts among the drives).
   mkdir -p /E
-  mountpoint -q /E || mount -t tmpfs -o size=2g zalretix_yedek /E
+  mountpoint -q /E || mount -t tmpfs -o size=2g /zalretix_yedek /E
   # A display.
   if [ -z "$DISPLAY" ]; then
     export DISPLAY=:99

@@ -79,7 +79,7 @@ namespace Tests
                 Ui.Şifreler.Enqueue("000000");
                 Ui.Tıkla(AnaSayfa, "button_PersonelDeğiştir");
                 Assert.Equal("Pos: HUGİN Pos Bağlı.", Ui.Mesajlar[0]);
-                Assert.Contains("Boş Alan (MB): ", Ui.Mesajlar[1]);
+                Assert.StartsWith("Yedekleme Diski: Sürücü: /E", Ui.Mesajlar[1]);
                 Assert.Equal("Uyarı: Şifreye Ait Personel Bulunamadı !", Ui.Mesajlar[2]);
                 AnaSayfa.Dispose();
             });
