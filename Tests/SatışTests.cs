@@ -391,6 +391,26 @@ namespace Tests
             Ui.Diyalog = null;
         }
 
+        [Fact]
+        public void A_payment_type_chosen_before_scanning_adds_its_commission_to_the_line_and_the_total()
+        {
+            string Barkod = "KOM" + new Random().Next(100000, 999999);
+            Ürün(Barkod, "KOMISYON URUN", 20);
+            string Ödeme = Ui.Tek("insert into tbl_odemetipi (odemead,odemeindirim,odemekomisyon,odemesira) values ('YEMEKKARTI','0','%10',9)");
+            Ui.Çalıştır(() =>
+            {
+                var Satış = new Form_Satış();
+                Satış.Show();
+                Ui.Al<ComboBox>(Satış, "comboBox_ÖdemeŞekli").SelectedValue = Ödeme;
+                Okut(Satış, Barkod);
+                Assert.Equal("22", Ui.Al<TextBox>(Satış, "textBox_HesapToplam").Text);
+                Ui.Tıkla(Satış, "button_Öde");
+                Assert.Equal("YEMEKKARTI 22.00 2.00", Ui.Tek("select concat(satisodemead,' ',satisgeneltutar,' ',satiskomisyon) from tbl_satis where satisid = @p0", SonSatış(Barkod)));
+                Satış.Close();
+            });
+            new CodeDB().Veritabanı("update tbl_odemetipi set odemesil = 'Y' where odemeid = @p0", Ödeme);
+        }
+
         static System.Collections.Generic.IEnumerable<Control> Tümü(Control Kap)
         {
             return Kap.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Tümü(c)));
