@@ -35,6 +35,12 @@ namespace Tests
             }
         }
 
+        /// <summary>Quantity and total of a sale's line with this barcode, as "adet tutar".</summary>
+        static string Kalem(string SatışID, string Barkod)
+        {
+            return Ui.Tek("select concat(satisdetayurunadet,' ',satisdetayurungeneltutar) from tbl_satisdetay where satisid = @p0 and satisdetayurunbarkod = @p1", SatışID, Barkod);
+        }
+
         /// <summary>The newest sale that has a line with this barcode.</summary>
         public static string SonSatış(string Barkod)
         {
@@ -156,7 +162,7 @@ namespace Tests
 
                 var Siparişler = Ui.Al<DataGridView>(Satış, "dataGridView_Sipariş");
                 Ui.Şifreler.Enqueue("1234");
-                Ui.Hücre(Siparişler, "İptal", Siparişler.Rows.Cast<DataGridViewRow>().First(r => CodeÖzellik.Yazı(r.Cells["satisid"].Value) == SatışID).Index);
+                Ui.Hücre(Siparişler, "İptal", Ui.Satır(Siparişler, "satisid", SatışID));
                 Assert.Equal("İptal", Ui.Tek("select satisdurum from tbl_satis where satisid = @p0", SatışID));
                 Assert.Equal("1.000", Ui.Tek("select urunadet from tbl_urun where urunid = @p0", ÜrünID).Replace(',', '.'));
                 Satış.Close();
@@ -196,7 +202,7 @@ namespace Tests
                 var Grid = Ui.Al<DataGridView>(Satış, "dataGridView_Satış");
                 var Müşteriler = Ui.Al<FlowLayoutPanel>(Satış, "flowLayoutPanel_Müşteri");
                 Okut(Satış, Diğer, Barkod);
-                Ui.Hücre(Grid, "Ürün Ad", Grid.Rows.Cast<DataGridViewRow>().First(r => CodeÖzellik.Yazı(r.Cells["satisdetayurunbarkod"].Value) == Diğer).Index);
+                Ui.Hücre(Grid, "Ürün Ad", Ui.Satır(Grid, "satisdetayurunbarkod", Diğer));
                 Ui.Tıkla(Satış, "button_Sil");
                 Assert.Equal(1, Grid.Rows.Count);
 
@@ -236,7 +242,7 @@ namespace Tests
                 Satış.Show();
                 var Grid = Ui.Al<DataGridView>(Satış, "dataGridView_Satış");
                 Okut(Satış, Barkod, Diğer);
-                Ui.Hücre(Grid, "Ürün Ad", Grid.Rows.Cast<DataGridViewRow>().First(r => CodeÖzellik.Yazı(r.Cells["satisdetayurunbarkod"].Value) == Barkod).Index);
+                Ui.Hücre(Grid, "Ürün Ad", Ui.Satır(Grid, "satisdetayurunbarkod", Barkod));
                 Ui.Tıkla(Satış, "button_Iade");
                 Assert.Equal("10", Ui.Al<TextBox>(Satış, "textBox_HesapTutar").Text);
                 Ui.Tıkla(Satış, "button_Öde");
@@ -262,8 +268,8 @@ namespace Tests
                 Satış.Show();
                 Okut(Satış, Terazi + "00925", İç + "02000");
                 string SatışID = SonSatış(Terazi);
-                Assert.Equal("0.925 37.00", Ui.Tek("select concat(satisdetayurunadet,' ',satisdetayurungeneltutar) from tbl_satisdetay where satisid = @p0 and satisdetayurunbarkod = @p1", SatışID, Terazi));
-                Assert.Equal("2.000 6.00", Ui.Tek("select concat(satisdetayurunadet,' ',satisdetayurungeneltutar) from tbl_satisdetay where satisid = @p0 and satisdetayurunbarkod = @p1", SatışID, İç));
+                Assert.Equal("0.925 37.00", Kalem(SatışID, Terazi));
+                Assert.Equal("2.000 6.00", Kalem(SatışID, İç));
                 Assert.Equal("43", Ui.Al<TextBox>(Satış, "textBox_HesapToplam").Text);
                 Ui.Tıkla(Satış, "button_TümSil");
                 Satış.Close();
@@ -283,18 +289,17 @@ namespace Tests
                 var Grid = Ui.Al<DataGridView>(Satış, "dataGridView_Satış");
                 var Numara = Ui.Al<TextBox>(Satış, "textBox_Numara");
                 Okut(Satış, Barkod, Diğer);
-                Func<int> Satır = () => Grid.Rows.Cast<DataGridViewRow>().First(r => CodeÖzellik.Yazı(r.Cells["satisdetayurunbarkod"].Value) == Barkod).Index;
-                Ui.Hücre(Grid, "Ürün Ad", Satır());
+                Ui.Hücre(Grid, "Ürün Ad", Ui.Satır(Grid, "satisdetayurunbarkod", Barkod));
                 Numara.Text = "3";
                 Ui.Tıkla(Satış, "button_Adet");
-                Ui.Hücre(Grid, "Ürün Ad", Satır());
+                Ui.Hücre(Grid, "Ürün Ad", Ui.Satır(Grid, "satisdetayurunbarkod", Barkod));
                 Numara.Text = "5";
                 Ui.Tıkla(Satış, "button_İndirim");
                 Assert.Equal("29", Ui.Al<TextBox>(Satış, "textBox_HesapToplam").Text);
                 Ui.Tıkla(Satış, "button_Öde");
                 string SatışID = SonSatış(Barkod);
-                Assert.Equal("3.000 25.00", Ui.Tek("select concat(satisdetayurunadet,' ',satisdetayurungeneltutar) from tbl_satisdetay where satisid = @p0 and satisdetayurunbarkod = @p1", SatışID, Barkod));
-                Assert.Equal("1.000 4.00", Ui.Tek("select concat(satisdetayurunadet,' ',satisdetayurungeneltutar) from tbl_satisdetay where satisid = @p0 and satisdetayurunbarkod = @p1", SatışID, Diğer));
+                Assert.Equal("3.000 25.00", Kalem(SatışID, Barkod));
+                Assert.Equal("1.000 4.00", Kalem(SatışID, Diğer));
                 Assert.Equal("29.00", Ui.Tek("select satisgeneltutar from tbl_satis where satisid = @p0", SatışID).Replace(',', '.'));
                 Satış.Close();
             });

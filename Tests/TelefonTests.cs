@@ -47,7 +47,7 @@ namespace Tests
                 SatışTests.Okut(Satış, Barkod);
                 Ui.Tıkla(Satış, "Telefon", Ui.Al<FlowLayoutPanel>(Satış, "flowLayoutPanel_Menü"));
                 var Çağrılar = Ui.Al<DataGridView>(Satış, "dataGridView_GelenTelefon");
-                int Satır = Çağrılar.Rows.Cast<DataGridViewRow>().First(r => CodeÖzellik.Yazı(r.Cells["gelensiparisid"].Value) == Çağrı).Index;
+                int Satır = Ui.Satır(Çağrılar, "gelensiparisid", Çağrı);
                 Ui.Hücre(Çağrılar, "Seç", Satır);
                 Telefon = (Form_Telefon)Ui.Açık("Form_Telefon");
                 Ui.Tıkla(Telefon, "button_Kaydet");
@@ -56,7 +56,7 @@ namespace Tests
 
                 Ui.Diyalog = Form => { if (Form.Name == "Form_Yazdır") ((Button)Form.Controls["SiparişFişiYazdır"]).PerformClick(); };
                 var Siparişler = Ui.Al<DataGridView>(Satış, "dataGridView_Sipariş");
-                string Fiş = SatışTests.Pdf(() => Ui.Hücre(Siparişler, "Yazdır", Siparişler.Rows.Cast<DataGridViewRow>().First(r => CodeÖzellik.Yazı(r.Cells["satisid"].Value) == SatışID).Index));
+                string Fiş = SatışTests.Pdf(() => Ui.Hücre(Siparişler, "Yazdır", Ui.Satır(Siparişler, "satisid", SatışID)));
                 Ui.Diyalog = null;
                 Assert.Contains("MEHMET KARA", Fiş);
                 Assert.Contains("MODA CAD NO 5", Fiş);

@@ -57,7 +57,8 @@ namespace Tests
             Çalıştır(() =>
             {
                 Çağır(new ZalreTixSatis.Form_Başla(), "Kurulum_Ayar");
-                if (!new CodeDB().DB_Connect() || CodeÖzellik.DataTable_Tek(new CodeDB().Veritabanı("show tables like 'tbl_urun'")) == "false")
+                var DB = new CodeDB();
+                if (!DB.DB_Connect() || CodeÖzellik.DataTable_Tek(DB.Veritabanı("show tables like 'tbl_urun'")) == "false")
                 {
                     new CodeTool().Registry("DBKontrol", "true", false);
                     new CodeSorgu().Veritabanı_Kontrol();
@@ -131,6 +132,12 @@ namespace Tests
         {
             var Düğme = İçinde.Controls[Ad] ?? throw new Exception("no button " + Ad + " among " + string.Join(",", İçinde.Controls.Cast<Control>().Select(c => c.Name)));
             Çağır(Düğme, "OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>The index of the grid row whose column holds the value.</summary>
+        public static int Satır(DataGridView Grid, string Alan, string Değer)
+        {
+            return Grid.Rows.Cast<DataGridViewRow>().First(r => CodeÖzellik.Yazı(r.Cells[Alan].Value) == Değer).Index;
         }
 
         /// <summary>Clicks a grid cell as a user would: the row is selected, then the click events run.</summary>

@@ -94,14 +94,13 @@ namespace Tests
                 Assert.Equal("%5", Ui.Tek("select kategoriindirim from tbl_urunkategori where kategoriid = @p0", ID));
 
                 var Grid = Ui.Al<DataGridView>(Ürünler, "dataGridView_ÜrünKategori");
-                int Satır() => Grid.Rows.Cast<DataGridViewRow>().First(r => CodeÖzellik.Yazı(r.Cells["kategoriid"].Value) == ID).Index;
-                Ui.Hücre(Grid, "Düzenle", Satır());
+                Ui.Hücre(Grid, "Düzenle", Ui.Satır(Grid, "kategoriid", ID));
                 Assert.Equal(Ad, Ui.Al<TextBox>(Ürünler, "textBox_KategoriAd").Text);
                 Ui.Al<TextBox>(Ürünler, "textBox_KategoriAd").Text = Ad + " YENİ";
                 Ui.Tıkla(Ürünler, "button_KategoriKaydet");
                 Assert.Equal(Ad + " YENİ", Ui.Tek("select kategoriad from tbl_urunkategori where kategoriid = @p0", ID));
 
-                Ui.Hücre(Grid, "Sil", Satır());
+                Ui.Hücre(Grid, "Sil", Ui.Satır(Grid, "kategoriid", ID));
                 Assert.Equal("Y", Ui.Tek("select kategorisil from tbl_urunkategori where kategoriid = @p0", ID));
                 Ürünler.Close();
             });
