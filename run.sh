@@ -14,7 +14,7 @@ cd "$ROOT"
 kur() {
   local need=""
   for p in mono-devel libmono-system-windows-forms4.0-cil xvfb x11-utils mariadb-server cups printer-driver-cups-pdf \
-           poppler-utils gcc libx11-dev python3; do
+           poppler-utils gcc libx11-dev python3 openbox xdotool; do
     dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
   done
   if [ -n "$need" ]; then
@@ -49,10 +49,11 @@ standins() {
   # name starts with "/", as Mono lists only such mounts among the drives).
   mkdir -p /E
   mountpoint -q /E || mount -t tmpfs -o size=2g /zalretix_yedek /E
-  # A display.
+  # A display, with a window manager (openbox) that gives windows title bars and keyboard focus.
   if [ -z "$DISPLAY" ]; then
     export DISPLAY=:99
     xdpyinfo >/dev/null 2>&1 || { Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 & sleep 2; }
+    calisiyor "openbox" || { setsid openbox >/dev/null 2>&1 < /dev/null & sleep 1; }
   fi
 }
 

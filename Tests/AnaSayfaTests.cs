@@ -43,10 +43,10 @@ namespace Tests
             {
                 var AnaSayfa = new Form_AnaSayfa();
                 AnaSayfa.Show();
-                foreach (char Tuş in Satış + "\r") Ui.Çağır(AnaSayfa, "Form_AnaSayfa_KeyPress", AnaSayfa, new KeyPressEventArgs(Tuş));
-                Ui.Çağır(AnaSayfa, "Form_AnaSayfa_KeyUp", AnaSayfa, new KeyEventArgs(Keys.Return));
+                Ui.Tuşla(AnaSayfa, Satış);
+                Assert.True(Ui.Bekle(() => Ui.Açık("Form_SatışKapat") != null, 5));
                 var Kapat = (Form_SatışKapat)Ui.Açık("Form_SatışKapat");
-                Assert.NotNull(Kapat);
+                Assert.Equal(Satış, Kapat.SatışID);
                 Ui.Al<ComboBox>(Kapat, "comboBox_ÖdemeŞekli").SelectedValue = "2";
                 string Fiş = SatışTests.Pdf(() => Ui.Tıkla(Kapat, "button_ÖdeYazdır"));
                 Assert.Equal("2", Ui.Tek("select satisodemeid from tbl_satis where satisid = @p0", Satış));

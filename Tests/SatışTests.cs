@@ -101,6 +101,22 @@ namespace Tests
         }
 
         [Fact]
+        public void A_barcode_typed_by_a_scanner_with_its_enter_sells_the_product()
+        {
+            string Barkod = "869" + new Random().Next(1000000, 9999999) + "017";
+            Ürün(Barkod, "OKUYUCU URUN", 4.5);
+            Ui.Çalıştır(() =>
+            {
+                var Satış = new Form_Satış();
+                Satış.Show();
+                Ui.Tuşla(Satış, Barkod);
+                Assert.True(Ui.Bekle(() => SonSatış(Barkod) != "", 5));
+                Assert.Equal("1.000 4.50", Kalem(SonSatış(Barkod), Barkod).Replace(',', '.'));
+                Satış.Close();
+            });
+        }
+
+        [Fact]
         public void Pay_and_print_lands_the_receipt_with_its_lines_and_total_as_a_pdf()
         {
             string Barkod = "FIS" + new Random().Next(100000, 999999);
@@ -386,6 +402,7 @@ namespace Tests
                 Düğme = "Hızlı Ürün Kaldır";
                 Ui.Tıkla(Satış, ÜrünID, Ürünler);
                 Assert.Null(Ürünler.Controls[ÜrünID]);
+                Ui.Ctrl(true); // the question box's focus change let the keys go
                 Düğme = "Hızlı Kategori Kaldır";
                 Ui.Tıkla(Satış, HızlıID, Menü);
                 Ui.Ctrl(false);

@@ -151,6 +151,14 @@ namespace Tests
             Çağır(Grid, "OnCellContentClick", Olay);
         }
 
+        /// <summary>Clicks an empty corner of the form, then types the text and Enter as a barcode scanner does: real key events (xdotool).</summary>
+        public static void Tuşla(Form Form, string Metin)
+        {
+            var Köşe = Form.PointToScreen(new System.Drawing.Point(1, 1));
+            var Tuşlar = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", "mousemove --sync " + Köşe.X + " " + Köşe.Y + " click 1 sleep 0.5 key --delay 40 " + string.Join(" ", Metin.ToCharArray()) + " Return") { UseShellExecute = false });
+            Bekle(() => Tuşlar.HasExited);
+        }
+
         /// <summary>Holds the Ctrl key down (or lets it go) as Mono's X11 keyboard state sees it.</summary>
         public static void Ctrl(bool Basılı)
         {

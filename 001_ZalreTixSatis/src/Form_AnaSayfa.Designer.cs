@@ -225,7 +225,7 @@ namespace ZalreTixSatis
             this.textBox_FirmaAd.BackColor = System.Drawing.SystemColors.Control;
             this.textBox_FirmaAd.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textBox_FirmaAd.Cursor = System.Windows.Forms.Cursors.Default;
-            this.textBox_FirmaAd.Enabled = false;
+            this.textBox_FirmaAd.ReadOnly = true;
             this.textBox_FirmaAd.Font = new System.Drawing.Font("Microsoft Sans Serif", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.textBox_FirmaAd.ForeColor = System.Drawing.SystemColors.HotTrack;
             this.textBox_FirmaAd.Location = new System.Drawing.Point(12, 12);

@@ -76,7 +76,23 @@ namespace ZalreTixSatis
                     serialPort.PortName = TartıPort;
                     serialPort.Open();
                     // Mono raises no DataReceived event: a reader hands each waiting line to the handler on this form's thread.
-                    if (Type.GetType("Mono.Runtime") != null) new System.Threading.Thread(() => { try { while (serialPort.IsOpen) { if (serialPort.BytesToRead > 0) Invoke(new Action(() => serialPort_DataReceived(serialPort, null))); else System.Threading.Thread.Sleep(100); } } catch { } }) { IsBackground = true }.Start();
+                    if (Type.GetType("Mono.Runtime") != null)
+                    {
+                        System.Threading.Thread TartıOku = new System.Threading.Thread(() =>
+                        {
+                            try
+                            {
+                                while (serialPort.IsOpen)
+                                {
+                                    if (serialPort.BytesToRead > 0) Invoke(new Action(() => serialPort_DataReceived(serialPort, null)));
+                                    else System.Threading.Thread.Sleep(100);
+                                }
+                            }
+                            catch { }
+                        });
+                        TartıOku.IsBackground = true;
+                        TartıOku.Start();
+                    }
                 }
             }
             catch { }

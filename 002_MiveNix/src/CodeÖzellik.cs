@@ -14,11 +14,12 @@ namespace MiveNix
 
         /// <summary>
         /// Any value as text; DBNull and null give "". With Sayı the text is a number fit for SQL,
-        /// with a point as the decimal separator ("12,5" and 12.5 both give "12.5").
+        /// with a point as the decimal separator ("12,5" and 12.5 both give "12.5"). A key's control
+        /// character (Enter's '\r') gives "", so that typed keys build up a barcode.
         /// </summary>
         public static string Yazı(object Değer, bool Sayı = false)
         {
-            if (Değer == null || Değer is DBNull) return "";
+            if (Değer == null || Değer is DBNull || (Değer is char && char.IsControl((char)Değer))) return "";
 
             if (Sayı)
             {
