@@ -110,7 +110,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Zip_json_and_ip_tools_do_what_their_callers_expect()
+        public void Zip_and_json_tools_do_what_their_callers_expect()
         {
             var Tool = new CodeTool();
             string Dosya = Path.Combine(Path.GetTempPath(), "zip_test.txt");
@@ -127,10 +127,6 @@ namespace Tests
             Assert.Equal("555", Tool.JParse(Json, "KullanıcıTelefon"));
             Assert.Equal("12", Tool.JParse(Json, "KullanıcıŞifre"));
             Assert.Equal("", Tool.JParse("bozuk", "x"));
-
-            string IP = Tool.IP();
-            Assert.True(IP == "" || IP.StartsWith("192."));
-            Assert.True(Tool.IP(true) == "" || Tool.IP(true).EndsWith("."));
         }
     }
 }

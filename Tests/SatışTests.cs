@@ -117,6 +117,23 @@ namespace Tests
         }
 
         [Fact]
+        public void The_first_sale_on_a_new_selling_screen_is_stored_with_the_shown_payment_type_and_its_texts()
+        {
+            string Barkod = "ILK" + new Random().Next(100000, 999999);
+            Ürün(Barkod, "ILK SATIS", 12.5);
+            Ui.Çalıştır(() =>
+            {
+                var Satış = new Form_Satış();
+                Satış.Show();
+                Okut(Satış, Barkod);
+                Ui.Tıkla(Satış, "button_Öde");
+                string Ödeme = Ui.Tek("select concat(odemeid,' ',odemekomisyon,' ',odemeindirim) from tbl_odemetipi where odemeid = @p0", CodeÖzellik.Value(Ui.Al<ComboBox>(Satış, "comboBox_ÖdemeŞekli")));
+                Assert.Equal(Ödeme, Ui.Tek("select concat(satisodemeid,' ',satiskomisyonyazi,' ',satisindirimyazi) from tbl_satis where satisid = @p0", SonSatış(Barkod)));
+                Satış.Close();
+            });
+        }
+
+        [Fact]
         public void Pay_and_print_lands_the_receipt_with_its_lines_and_total_as_a_pdf()
         {
             string Barkod = "FIS" + new Random().Next(100000, 999999);

@@ -151,11 +151,11 @@ namespace Tests
             Çağır(Grid, "OnCellContentClick", Olay);
         }
 
-        /// <summary>Clicks an empty corner of the form, then types the text and Enter as a barcode scanner does: real key events (xdotool).</summary>
-        public static void Tuşla(Form Form, string Metin)
+        /// <summary>Clicks the control's corner (a form's is empty), then presses each character of the text and the last key as a keyboard or barcode scanner does: real key events (xdotool).</summary>
+        public static void Tuşla(Control Yer, string Metin, string Son = "Return")
         {
-            var Köşe = Form.PointToScreen(new System.Drawing.Point(1, 1));
-            var Tuşlar = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", "mousemove --sync " + Köşe.X + " " + Köşe.Y + " click 1 sleep 0.5 key --delay 40 " + string.Join(" ", Metin.ToCharArray()) + " Return") { UseShellExecute = false });
+            var Köşe = Yer.PointToScreen(new System.Drawing.Point(1, 1));
+            var Tuşlar = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", "mousemove --sync " + Köşe.X + " " + Köşe.Y + " click 1 sleep 0.5 key --delay 40 " + string.Join(" ", Metin.ToCharArray()) + " " + Son) { UseShellExecute = false });
             Bekle(() => Tuşlar.HasExited);
         }
 

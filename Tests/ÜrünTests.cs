@@ -41,6 +41,28 @@ namespace Tests
         }
     
         [Fact]
+        public void A_category_and_a_unit_chosen_with_the_keyboard_are_saved_with_the_product()
+        {
+            string Kategori = Ui.Tek("insert into tbl_urunkategori (kategoriad) values (@p0)", "KLAVYE " + new Random().Next(1000, 9999));
+            string Ad = "KLAVYE URUN " + new Random().Next(1000, 9999);
+            Ui.Çalıştır(() =>
+            {
+                var Ürünler = new Form_ÜrünGiriş();
+                Ürünler.Show();
+                var Kategoriler = Ui.Al<ComboBox>(Ürünler, "comboBox_ÜrünKategori");
+                Kategoriler.SelectedValue = Kategori;
+                Kategoriler.SelectedIndex--;
+                Ui.Tuşla(Kategoriler, "", "Down Return");
+                Ui.Tuşla(Ui.Al<ComboBox>(Ürünler, "comboBox_ÜrünBirim"), "", "Down Return");
+                Ui.Al<TextBox>(Ürünler, "textBox_ÜrünAd").Text = Ad;
+                Ui.Al<TextBox>(Ürünler, "textBox_ÜrünFiyat").Text = "3";
+                Ui.Tıkla(Ürünler, "button_ÜrünKaydet");
+                Ürünler.Close();
+            });
+            Assert.Equal(Kategori + " KG", Ui.Tek("select concat(urunkategoriid,' ',urunbirim) from tbl_urun where urunad = @p0", Ad));
+        }
+
+        [Fact]
         public void Stock_in_and_out_move_the_count_and_refuse_empty_fields()
         {
             new CodeDB().Veritabanı("insert into tbl_urunkategori (kategoriad) values ('STOK KATEGORİ')");

@@ -368,9 +368,9 @@ namespace MiveNix
 
             if (dict.Count != 0)
             {
-                comboBox.DataSource = new System.Windows.Forms.BindingSource(dict, null);
                 comboBox.DisplayMember = "Value";
                 comboBox.ValueMember = "Key";
+                comboBox.DataSource = new System.Windows.Forms.BindingSource(dict, null);
                 comboBox.SelectedIndex = 0;
             }
         }
@@ -393,9 +393,9 @@ namespace MiveNix
                 }
             }
             else comboBox.Enabled = false;
-            comboBox.DataSource = new System.Windows.Forms.BindingSource(dict, null);
             comboBox.DisplayMember = "Value";
             comboBox.ValueMember = "Key";
+            comboBox.DataSource = new System.Windows.Forms.BindingSource(dict, null);
             comboBox.SelectedIndex = 0;
         }
 

@@ -96,8 +96,14 @@ namespace MiveNix
             return comboBox.Text;
         }
 
+        /// <summary>
+        /// The key of the shown item. Mono drops the selection of an editable combo box when Enter
+        /// closes its list, though the chosen text stays; the key is then found by that text.
+        /// </summary>
         public static string Value(ComboBox comboBox)
         {
+            int Sıra = comboBox.FindStringExact(comboBox.Text);
+            if (comboBox.SelectedIndex < 0 && Sıra >= 0 && comboBox.Items[Sıra] is KeyValuePair<string, string>) return ((KeyValuePair<string, string>)comboBox.Items[Sıra]).Key;
             return Yazı(comboBox.SelectedValue);
         }
 
