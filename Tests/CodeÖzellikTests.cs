@@ -71,9 +71,9 @@ namespace Tests
                 Grid.DataSource = Tablo;
                 Grid.Columns["urunadet"].HeaderText = "Ürün Adet";
                 CodeÖzellik.DataGridView_Button(Grid, "Sil", 40);
-                Grid.ClearSelection();
+                Grid.CurrentCell = null;
                 Assert.Equal("", CodeÖzellik.DataGridView_Alan(Grid, "urunid"));
-                Grid.Rows[1].Selected = true;
+                Grid.CurrentCell = Grid.Rows[1].Cells[0];
                 Assert.Equal("9", CodeÖzellik.DataGridView_Alan(Grid, "urunid"));
                 Assert.Equal("Sil", CodeÖzellik.DataGridView_HeaderText(Grid, new DataGridViewCellEventArgs(2, 1)));
                 Assert.Equal("", CodeÖzellik.DataGridView_HeaderText(Grid, new DataGridViewCellEventArgs(2, -1)));

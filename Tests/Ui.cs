@@ -140,15 +140,15 @@ namespace Tests
             return Grid.Rows.Cast<DataGridViewRow>().First(r => CodeÖzellik.Yazı(r.Cells[Alan].Value) == Değer).Index;
         }
 
-        /// <summary>Clicks a grid cell as a user would: the row is selected, then the click events run.</summary>
+        /// <summary>Clicks a grid cell as the mouse does: the button goes down on the cell (Mono raises CellClick there, before the row is selected), then up (CellContentClick).</summary>
         public static void Hücre(DataGridView Grid, string Başlık, int Satır)
         {
             int Kolon = Grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == Başlık).Index;
-            Grid.ClearSelection();
-            Grid.Rows[Satır].Selected = true;
-            var Olay = new DataGridViewCellEventArgs(Kolon, Satır);
-            Çağır(Grid, "OnCellClick", Olay);
-            Çağır(Grid, "OnCellContentClick", Olay);
+            var Alan = Grid.GetCellDisplayRectangle(Kolon, Satır, false);
+            var Fare = new MouseEventArgs(MouseButtons.Left, 1, Alan.X + Alan.Width / 2, Alan.Y + Alan.Height / 2, 0);
+            Çağır(Grid, "OnMouseDown", Fare);
+            Çağır(Grid, "OnMouseUp", Fare);
+            Çağır(Grid, "OnMouseClick", Fare);
         }
 
         /// <summary>Clicks the control's corner (a form's is empty), then presses each character of the text and the last key as a keyboard or barcode scanner does: real key events (xdotool).</summary>

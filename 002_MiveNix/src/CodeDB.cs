@@ -289,6 +289,7 @@ namespace MiveNix
 
         public void DB_DataGridView(DataGridView dataGridView, string sql, string[,] Düzen = null)
         {
+            dataGridView.CurrentCell = null;
             dataGridView.Columns.Clear();
             DataTable dataTable = Veritabanı(sql);
             if (CodeÖzellik.DataTable_Tek(dataTable, false) == "false") dataGridView.DataSource = null;

@@ -152,11 +152,14 @@ namespace MiveNix
             return dataGridView.Columns[e.ColumnIndex].HeaderText;
         }
 
-        /// <summary>The column's value in the selected row, "" when no row is selected.</summary>
+        /// <summary>
+        /// The column's value in the clicked (current) row, "" when there is none. Mono raises
+        /// CellClick when the button goes down, before the row is selected.
+        /// </summary>
         public static string DataGridView_Alan(DataGridView dataGridView, string Kolon)
         {
-            if (dataGridView.SelectedRows.Count == 0 || !dataGridView.Columns.Contains(Kolon)) return "";
-            return Yazı(dataGridView.SelectedRows[0].Cells[Kolon].Value);
+            if (dataGridView.CurrentRow == null || !dataGridView.Columns.Contains(Kolon)) return "";
+            return Yazı(dataGridView.CurrentRow.Cells[Kolon].Value);
         }
 
         public static void DataGridView_RowColor(DataGridView dataGridView, string Başlık, string Değer, string Koşul, Color Arka, Color Yazı, DataGridViewCellFormattingEventArgs e)
