@@ -320,6 +320,7 @@ namespace ZalreTixSatis
                 ChildForm.Controls.Add(button_barkod3);
                 ChildForm.Controls.Add(button_etiket);
                 ChildForm.ShowDialog();
+                ChildForm.Dispose();
             }
         }
 

@@ -108,6 +108,7 @@ namespace MiveNix
             ChildForm.Controls.Add(TextBox);
             ChildForm.Controls.Add(FlowLayoutPanel);
             ChildForm.ShowDialog();
+            ChildForm.Dispose();
         }
 
         private void Textbox_Şifre_KeyDown(object sender, KeyEventArgs e)
@@ -197,6 +198,7 @@ namespace MiveNix
 
             ChildForm.Controls.Add(listView);
             ChildForm.ShowDialog();
+            ChildForm.Dispose();
         }
 
         private void ListView_SelectedIndexChanged(object sender, EventArgs e)
@@ -291,6 +293,7 @@ namespace MiveNix
 
             ChildForm.Load += Form_HızlıKategori_Load;
             ChildForm.ShowDialog();
+            ChildForm.Dispose();
         }
 
         private void Form_HızlıKategori_Load(object sender, EventArgs e)
@@ -450,6 +453,7 @@ namespace MiveNix
 
             ChildForm.Load += Form_HızlıKategoriÜrün_Load;
             ChildForm.ShowDialog();
+            ChildForm.Dispose();
         }
 
         private void Form_HızlıKategoriÜrün_Load(object sender, EventArgs e)
@@ -662,6 +666,7 @@ namespace MiveNix
             }
 
             ChildForm.ShowDialog();
+            ChildForm.Dispose();
         }
 
         private void Button_Yazdır_Click(object sender, EventArgs e)
@@ -756,6 +761,7 @@ namespace MiveNix
             CodeDB.DB_DataGridView(DataGridView, $"select * from tbl_satisdetay where satisid = '{Güvenli(SatışID)}'", Nesne_Bilgi);
 
             ChildForm.ShowDialog();
+            ChildForm.Dispose();
         }
 
         #endregion
@@ -816,6 +822,7 @@ namespace MiveNix
             #endregion
 
             ChildForm.ShowDialog();
+            ChildForm.Dispose();
         }
 
         private void Button_ÜrünAdet_Click(object sender, EventArgs e)
@@ -960,6 +967,7 @@ namespace MiveNix
             #endregion
 
             ChildForm.ShowDialog();
+            ChildForm.Dispose();
         }
 
         private void Button_İadeFiyat_Click(object sender, EventArgs e)
