@@ -14,7 +14,7 @@ cd "$ROOT"
 kur() {
   local need=""
   for p in mono-devel libmono-system-windows-forms4.0-cil xvfb x11-utils mariadb-server cups printer-driver-cups-pdf \
-           poppler-utils gcc libx11-dev python3 openbox xdotool; do
+           poppler-utils gcc libx11-dev python3 openbox xdotool openssl ca-certificates-mono; do
     dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
   done
   if [ -n "$need" ]; then
@@ -34,6 +34,18 @@ standins() {
   grep -q "api.orders.example" /etc/hosts || echo "127.0.0.1 api.orders.example" >> /etc/hosts
   [ -f "$RUN/api_veri.json" ] || cp stubs/api_veri.json "$RUN/api_veri.json"
   calisiyor "stubs/api.py $RUN" || setsid python3 stubs/api.py "$RUN/api_veri.json" >"$RUN/api.log" 2>&1 < /dev/null &
+  # The update download host: its host name points at this machine; HTTPS with a certificate made
+  # here, trusted by Mono through Debian's ca-certificates hook; it serves the updater stand-in.
+  grep -q "updates.example" /etc/hosts || echo "127.0.0.1 updates.example" >> /etc/hosts
+  if [ ! -f "$RUN/guncelleme.key" ]; then
+    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=updates.example" -addext "subjectAltName=DNS:updates.example" \
+      -keyout "$RUN/guncelleme.key" -out "$RUN/guncelleme.crt" 2>/dev/null
+    cp "$RUN/guncelleme.crt" /usr/local/share/ca-certificates/zalretix-updates.crt
+    update-ca-certificates >/dev/null 2>&1
+  fi
+  mkdir -p "$RUN/guncelleme"
+  mcs -out:"$RUN/guncelleme/ZalreTixSatis_Update.exe" stubs/ZalreTixSatis_Update.cs >/dev/null
+  calisiyor "stubs/guncelleme.py $RUN" || setsid python3 stubs/guncelleme.py "$RUN/guncelleme" "$RUN/guncelleme.crt" "$RUN/guncelleme.key" >"$RUN/guncelleme.log" 2>&1 < /dev/null &
   # The cash register and the scale.
   calisiyor "stubs/pos.py $RUN" || setsid python3 stubs/pos.py "$RUN/pos_jurnal.txt" 4444 >"$RUN/pos.log" 2>&1 < /dev/null &
   [ -f "$RUN/tarti.txt" ] || echo "0.000" > "$RUN/tarti.txt"
@@ -73,6 +85,10 @@ case "${1:-start}" in
     exit "$durum" ;;
   start)
     dotnet build 001_ZalreTixSatis/ZalreTixSatis.csproj -c Release -v q
+    # Güncelleme downloads the updater to "C:\ZalreTixSatis\ZalreTixSatis_Update.exe", one file name in
+    # run/; Program_Başlat starts <StartupPath>\ZalreTixSatis_Update.exe, which Mono's Process.Start
+    # reads as a file in the output folder: that one is the downloaded file.
+    ln -sf "$RUN/C:\\ZalreTixSatis\\ZalreTixSatis_Update.exe" "$ROOT/001_ZalreTixSatis/bin/Release/net48/ZalreTixSatis_Update.exe"
     cd "$RUN" && exec mono "$ROOT/001_ZalreTixSatis/bin/Release/net48/SiparişMatikSatış.exe" ;;
   stubs) ;;
 esac
