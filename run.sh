@@ -35,17 +35,18 @@ standins() {
   [ -f "$RUN/api_veri.json" ] || cp stubs/api_veri.json "$RUN/api_veri.json"
   calisiyor "stubs/api.py $RUN" || setsid python3 stubs/api.py "$RUN/api_veri.json" >"$RUN/api.log" 2>&1 < /dev/null &
   # The update download host: its host name points at this machine; HTTPS with a certificate made
-  # here, trusted by Mono through Debian's ca-certificates hook; it serves the updater stand-in.
+  # once on this machine, trusted by Mono through Debian's ca-certificates hook (which keeps the first
+  # certificate of a name); it serves the updater stand-in.
   grep -q "updates.example" /etc/hosts || echo "127.0.0.1 updates.example" >> /etc/hosts
-  if [ ! -f "$RUN/guncelleme.key" ]; then
+  anahtar=/etc/ssl/private/zalretix-updates.key sertifika=/usr/local/share/ca-certificates/zalretix-updates.crt
+  if [ ! -f "$anahtar" ]; then
     openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=updates.example" -addext "subjectAltName=DNS:updates.example" \
-      -keyout "$RUN/guncelleme.key" -out "$RUN/guncelleme.crt" 2>/dev/null
-    cp "$RUN/guncelleme.crt" /usr/local/share/ca-certificates/zalretix-updates.crt
+      -keyout "$anahtar" -out "$sertifika" 2>/dev/null
     update-ca-certificates >/dev/null 2>&1
   fi
   mkdir -p "$RUN/guncelleme"
   mcs -out:"$RUN/guncelleme/ZalreTixSatis_Update.exe" stubs/ZalreTixSatis_Update.cs >/dev/null
-  calisiyor "stubs/guncelleme.py $RUN" || setsid python3 stubs/guncelleme.py "$RUN/guncelleme" "$RUN/guncelleme.crt" "$RUN/guncelleme.key" >"$RUN/guncelleme.log" 2>&1 < /dev/null &
+  calisiyor "stubs/guncelleme.py $RUN" || setsid python3 stubs/guncelleme.py "$RUN/guncelleme" "$sertifika" "$anahtar" >"$RUN/guncelleme.log" 2>&1 < /dev/null &
   # The cash register and the scale.
   calisiyor "stubs/pos.py $RUN" || setsid python3 stubs/pos.py "$RUN/pos_jurnal.txt" 4444 >"$RUN/pos.log" 2>&1 < /dev/null &
   [ -f "$RUN/tarti.txt" ] || echo "0.000" > "$RUN/tarti.txt"
