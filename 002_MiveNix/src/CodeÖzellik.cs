@@ -102,8 +102,8 @@ namespace MiveNix
         /// </summary>
         public static string Value(ComboBox comboBox)
         {
-            int Sıra = comboBox.FindStringExact(comboBox.Text);
-            if (comboBox.SelectedIndex < 0 && Sıra >= 0 && comboBox.Items[Sıra] is KeyValuePair<string, string>) return ((KeyValuePair<string, string>)comboBox.Items[Sıra]).Key;
+            int Sıra = comboBox.SelectedIndex < 0 ? comboBox.FindStringExact(comboBox.Text) : -1;
+            if (Sıra >= 0 && comboBox.Items[Sıra] is KeyValuePair<string, string>) return ((KeyValuePair<string, string>)comboBox.Items[Sıra]).Key;
             return Yazı(comboBox.SelectedValue);
         }
 
