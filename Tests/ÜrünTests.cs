@@ -10,6 +10,13 @@ namespace Tests
     [Collection("Ui")]
     public class ÜrünTests
     {
+        /// <summary>Searches the product screen for a barcode as its search button does.</summary>
+        static void Ara(Form_ÜrünGiriş Ürünler, string Barkod)
+        {
+            Ui.Al<TextBox>(Ürünler, "textBox_ÜrünAra").Text = Barkod;
+            Ui.Tıkla(Ürünler, "button_ÜrünAra");
+        }
+
         [Fact]
         public void A_product_without_a_barcode_gets_one_from_company_and_product_id_and_an_empty_name_is_refused()
         {
@@ -73,8 +80,7 @@ namespace Tests
             {
                 var Ürünler = new Form_ÜrünGiriş();
                 Ürünler.Show();
-                Ui.Al<TextBox>(Ürünler, "textBox_ÜrünAra").Text = Barkod;
-                Ui.Tıkla(Ürünler, "button_ÜrünAra");
+                Ara(Ürünler, Barkod);
                 var Sekmeler = Ui.Al<TabControl>(Ürünler, "tabControl_ÜrünGiriş");
                 Sekmeler.SelectedTab = Ui.Al<TabPage>(Ürünler, "tabPage_ÜrünStok");
 
@@ -138,8 +144,7 @@ namespace Tests
             {
                 var Ürünler = new Form_ÜrünGiriş();
                 Ürünler.Show();
-                Ui.Al<TextBox>(Ürünler, "textBox_ÜrünAra").Text = Barkod;
-                Ui.Tıkla(Ürünler, "button_ÜrünAra");
+                Ara(Ürünler, Barkod);
                 var Grid = Ui.Al<DataGridView>(Ürünler, "dataGridView_ÜrünGiriş");
                 Assert.Equal(1, Grid.Rows.Count);
                 Assert.Equal("ARANAN URUN", Ui.Al<TextBox>(Ürünler, "textBox_ÜrünAd").Text);
@@ -149,12 +154,10 @@ namespace Tests
                 Ui.Tıkla(Ürünler, "button_ÜrünKaydet");
                 Assert.Equal("15.00", Ui.Tek("select urunfiyat from tbl_urun where urunid = @p0", Ürün).Replace(',', '.'));
 
-                Ui.Al<TextBox>(Ürünler, "textBox_ÜrünAra").Text = Barkod;
-                Ui.Tıkla(Ürünler, "button_ÜrünAra");
+                Ara(Ürünler, Barkod);
                 Ui.Hücre(Grid, "Sil", 0);
                 Assert.Equal("Y", Ui.Tek("select urunsil from tbl_urun where urunid = @p0", Ürün));
-                Ui.Al<TextBox>(Ürünler, "textBox_ÜrünAra").Text = Barkod;
-                Ui.Tıkla(Ürünler, "button_ÜrünAra");
+                Ara(Ürünler, Barkod);
                 Assert.Equal(0, Grid.Rows.Count);
                 Ürünler.Close();
             });
@@ -178,8 +181,7 @@ namespace Tests
             {
                 var Ürünler = new Form_ÜrünGiriş();
                 Ürünler.Show();
-                Ui.Al<TextBox>(Ürünler, "textBox_ÜrünAra").Text = Barkod;
-                Ui.Tıkla(Ürünler, "button_ÜrünAra");
+                Ara(Ürünler, Barkod);
                 string Etiket = SatışTests.Pdf(() => Ui.Hücre(Ui.Al<DataGridView>(Ürünler, "dataGridView_ÜrünGiriş"), "Yazdır", 0));
                 Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(Etiket, "BARKODLU URUN").Count);
                 Assert.Contains("Soru: Yazdırmadan Önce Barkodu Kontrol Ediniz !\nYanlış Ürünü Yazdırmayınız !", Ui.Mesajlar);
