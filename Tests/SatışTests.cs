@@ -174,11 +174,12 @@ namespace Tests
         }
 
         [Fact]
-        public void Selling_past_the_stock_asks_first_and_a_cancelled_order_puts_the_stock_back()
+        public void Selling_past_the_stock_asks_first_and_cancelling_the_only_open_order_puts_the_stock_back()
         {
             string Barkod = "STW" + new Random().Next(100000, 999999);
             string ÜrünID = Ui.Tek("insert into tbl_urun (urunbarkod,urunad,urunfiyat,urunadet,urunbirim) values (@p0,'AZ STOK',5,1,'ADET')", Barkod);
             new CodeDB().Veritabanı("update tbl_ayarprogram set stokkontroluyari = 'true'");
+            new CodeDB().Veritabanı("update tbl_satis set satisgunsonu = 'Y'");
             Ui.Mesajlar.Clear();
             Ui.Çalıştır(() =>
             {
@@ -198,6 +199,9 @@ namespace Tests
                 Ui.Hücre(Siparişler, "İptal", Ui.Satır(Siparişler, "satisid", SatışID));
                 Assert.Equal("İptal", Ui.Tek("select satisdurum from tbl_satis where satisid = @p0", SatışID));
                 Assert.Equal("1.000", Ui.Tek("select urunadet from tbl_urun where urunid = @p0", ÜrünID).Replace(',', '.'));
+                Assert.Equal(0, Siparişler.Rows.Count);
+                Okut(Satış, Barkod);
+                Assert.Equal(1, Ui.Al<DataGridView>(Satış, "dataGridView_Satış").Rows.Count);
                 Satış.Close();
             });
         }

@@ -159,6 +159,15 @@ namespace Tests
             Bekle(() => Tuşlar.HasExited);
         }
 
+        /// <summary>Clicks the right arrow of the grid's horizontal scroll bar until its last columns show, as a user does to reach its buttons (xdotool).</summary>
+        public static void Kaydır(DataGridView Grid)
+        {
+            var Çubuk = Grid.Controls.OfType<HScrollBar>().First(c => c.Visible);
+            var Ok = Çubuk.PointToScreen(new System.Drawing.Point(Çubuk.Width - 5, Çubuk.Height / 2));
+            var Fare = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", "mousemove " + Ok.X + " " + Ok.Y + " click --repeat 15 --delay 50 1") { UseShellExecute = false });
+            Bekle(() => Fare.HasExited);
+        }
+
         /// <summary>Holds the Ctrl key down (or lets it go) as Mono's X11 keyboard state sees it.</summary>
         public static void Ctrl(bool Basılı)
         {

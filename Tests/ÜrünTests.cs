@@ -157,8 +157,10 @@ namespace Tests
                 Ara(Ürünler, Barkod);
                 Ui.Hücre(Grid, "Sil", 0);
                 Assert.Equal("Y", Ui.Tek("select urunsil from tbl_urun where urunid = @p0", Ürün));
+                Ui.Kaydır(Grid);
                 Ara(Ürünler, Barkod);
                 Assert.Equal(0, Grid.Rows.Count);
+                Grid.DrawToBitmap(new System.Drawing.Bitmap(Grid.Width, Grid.Height), Grid.ClientRectangle);
                 Ürünler.Close();
             });
         }

@@ -289,6 +289,9 @@ namespace MiveNix
 
         public void DB_DataGridView(DataGridView dataGridView, string sql, string[,] Düzen = null)
         {
+            // Mono keeps a grid's first shown column after its columns change: moving to the first column scrolls back.
+            foreach (DataGridViewColumn Kolon in dataGridView.Columns)
+                if (Kolon.DisplayIndex == 0 && dataGridView.Rows.Count > 0) dataGridView.CurrentCell = dataGridView.Rows[0].Cells[Kolon.Index];
             dataGridView.CurrentCell = null;
             dataGridView.Columns.Clear();
             DataTable dataTable = Veritabanı(sql);

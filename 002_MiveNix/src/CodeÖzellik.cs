@@ -145,10 +145,10 @@ namespace MiveNix
             dataGridView.Columns.Add(Buton);
         }
 
-        /// <summary>The header of the clicked column; "" for a click on a header or outside the cells.</summary>
+        /// <summary>The header of the clicked column; "" for a click on a header or outside the cells (or a column no longer there).</summary>
         public static string DataGridView_HeaderText(DataGridView dataGridView, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex < 0) return "";
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || e.ColumnIndex >= dataGridView.Columns.Count) return "";
             return dataGridView.Columns[e.ColumnIndex].HeaderText;
         }
 
