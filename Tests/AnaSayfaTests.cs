@@ -64,6 +64,7 @@ namespace Tests
             Tool.Registry("PosDurum", "false", false);
             Tool.Registry("Pos", "HUGİN", false);
             Tool.Registry("PosAdres", "127.0.0.1:4444", false);
+            Tool.Registry("YedekDisk", "/E", false);
             Ui.Mesajlar.Clear();
             Ui.Çalıştır(() =>
             {

@@ -37,6 +37,20 @@ namespace Tests
         }
 
         [Fact]
+        public void Saving_the_system_tab_with_no_backup_disk_or_register_stored_stores_none()
+        {
+            foreach (string Alan in new[] { "YedekDisk", "Pos" }) Microsoft.Win32.Registry.CurrentUser.CreateSubKey("ZalreTixSatıs").DeleteValue(Alan, false);
+            Ui.Çalıştır(() =>
+            {
+                var Ayar = Aç("tabPage_Sistem");
+                Ui.Tıkla(Ayar, "button_SistemKaydet");
+                Ayar.Close();
+            });
+            Assert.Equal("null", new CodeTool().Registry("Pos"));
+            Assert.False(new CodeSorgu().Disk_Status(false));
+        }
+
+        [Fact]
         public void A_new_staff_member_signs_in_with_the_staff_switch_and_an_empty_name_writes_nothing()
         {
             string Pin = new Random().Next(10000, 99999).ToString();

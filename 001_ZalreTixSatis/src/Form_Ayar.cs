@@ -63,8 +63,10 @@ namespace ZalreTixSatis
             //Sistem
             CodeDB.Array_ComboBox(comboBox_YedekDisk, CodeSorgu.DiskList(), "Seçiniz");
             comboBox_YedekDisk.SelectedValue = CodeTool.Registry("YedekDisk", null, false);
+            if (comboBox_YedekDisk.SelectedIndex < 0) comboBox_YedekDisk.SelectedIndex = 0;
             CodeDB.Array_ComboBox(comboBox_Pos, Pos, "Seçiniz");
             comboBox_Pos.SelectedValue = CodeTool.Registry("Pos", null, false);
+            if (comboBox_Pos.SelectedIndex < 0) comboBox_Pos.SelectedIndex = 0;
             checkBox_PosDurum.Checked = CodeTool.Registry("PosDurum", null, false) == "true";
             string PosAdres = CodeTool.Registry("PosAdres", null, false);
             textBox_PosAdres.Text = PosAdres == "null" ? "" : PosAdres;
