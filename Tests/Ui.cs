@@ -151,21 +151,25 @@ namespace Tests
             Çağır(Grid, "OnMouseClick", Fare);
         }
 
-        /// <summary>Clicks the control's corner (a form's is empty), then presses each character of the text and the last key as a keyboard or barcode scanner does: real key events (xdotool).</summary>
+        /// <summary>Clicks the control's corner (a form's is empty), then presses each character of the text and the last key as a keyboard or barcode scanner does.</summary>
         public static void Tuşla(Control Yer, string Metin, string Son = "Return")
         {
-            var Köşe = Yer.PointToScreen(new System.Drawing.Point(1, 1));
-            var Tuşlar = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", "mousemove --sync " + Köşe.X + " " + Köşe.Y + " click 1 sleep 0.5 key --delay 40 " + string.Join(" ", Metin.ToCharArray()) + " " + Son) { UseShellExecute = false });
-            Bekle(() => Tuşlar.HasExited);
+            Fare(Yer, 1, 1, "click 1 sleep 0.5 key --delay 40 " + string.Join(" ", Metin.ToCharArray()) + " " + Son);
         }
 
-        /// <summary>Clicks the right arrow of the grid's horizontal scroll bar until its last columns show, as a user does to reach its buttons (xdotool).</summary>
+        /// <summary>Clicks the right arrow of the grid's horizontal scroll bar until its last columns show, as a user does to reach its buttons.</summary>
         public static void Kaydır(DataGridView Grid)
         {
             var Çubuk = Grid.Controls.OfType<HScrollBar>().First(c => c.Visible);
-            var Ok = Çubuk.PointToScreen(new System.Drawing.Point(Çubuk.Width - 5, Çubuk.Height / 2));
-            var Fare = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", "mousemove " + Ok.X + " " + Ok.Y + " click --repeat 15 --delay 50 1") { UseShellExecute = false });
-            Bekle(() => Fare.HasExited);
+            Fare(Çubuk, Çubuk.Width - 5, Çubuk.Height / 2, "click --repeat 15 --delay 50 1");
+        }
+
+        /// <summary>Moves the pointer to a point of the control and runs the rest of the xdotool command there: real input events. (No --sync: it waits 15 s when the pointer is already there.)</summary>
+        static void Fare(Control Yer, int X, int Y, string Komut)
+        {
+            var Nokta = Yer.PointToScreen(new System.Drawing.Point(X, Y));
+            var İş = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", "mousemove " + Nokta.X + " " + Nokta.Y + " " + Komut) { UseShellExecute = false });
+            Bekle(() => İş.HasExited);
         }
 
         /// <summary>Holds the Ctrl key down (or lets it go) as Mono's X11 keyboard state sees it.</summary>
