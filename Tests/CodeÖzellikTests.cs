@@ -41,6 +41,9 @@ namespace Tests
                 Assert.Equal("true", CodeÖzellik.DataTable_Tek(DB.Veritabanı("update tbl_musteri set musterinot = 'x' where musteriid = '" + ID + "'")));
                 Assert.Equal("false", CodeÖzellik.DataTable_Tek(DB.Veritabanı("update tbl_musteri set musterinot = 'x' where musteriid = '-5'")));
                 Assert.Equal("TEST KİŞİ", CodeÖzellik.DataTable_Tek(DB.Veritabanı("select musteriadsoyad from tbl_musteri where musteriid = @p0", ID)));
+                // A failed select or insert reads as "false", after its error box.
+                Assert.Equal("false", CodeÖzellik.DataTable_Tek(new CodeDB().Veritabanı("select * from tbl_yok")));
+                Assert.Equal("false", CodeÖzellik.DataTable_Tek(DB.Veritabanı("insert into tbl_yok (a) values ('1')")));
             });
         }
 

@@ -62,6 +62,7 @@ namespace Tests
                 var Tool = new CodeTool();
                 Ui.Mesajlar.Clear();
                 new CodeDB().Veritabanı("drop database " + Tool.Database);
+                new CodeDB().Veritabanı("drop user if exists 'root'@'%'");
                 Tool.Registry("DBKontrol", "true", false);
                 new CodeSorgu().Veritabanı_Kontrol();
                 new CodeSorgu().Veritabanı_Kontrol();
@@ -80,6 +81,10 @@ namespace Tests
                 Assert.Equal("2", Ui.Tek("select count(*) from tbl_odemetipi where odemead in ('Nakit','KrediKartı')"));
                 Assert.Equal("1", Ui.Tek("select count(*) from tbl_ayarprogram"));
                 Assert.Equal("false", Tool.Registry("DBKontrol", null, false));
+                // Other machines reach this program's database alone, with the program's password.
+                string Yetki = string.Join("\n", new CodeDB().Veritabanı("show grants for 'root'@'%'").Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
+                Assert.DoesNotContain("ALL PRIVILEGES ON *.*", Yetki);
+                Assert.Contains("GRANT ALL PRIVILEGES ON `" + Tool.Database + "`.* TO `root`@`%`", Yetki);
             });
         }
     
@@ -122,6 +127,25 @@ namespace Tests
             Assert.Equal(Dosya, Tool.Zip(Zip));
             Assert.Equal("içerik", File.ReadAllText(Dosya));
             Assert.False(File.Exists(Zip));
+
+            // A zip with folders opens into them.
+            foreach (string Eski in new[] { "alt", "boş" })
+                if (Directory.Exists(Path.Combine(Path.GetTempPath(), Eski))) Directory.Delete(Path.Combine(Path.GetTempPath(), Eski), true);
+            Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "zip_klasor", "alt"));
+            File.WriteAllText(Path.Combine(Path.GetTempPath(), "zip_klasor", "alt", "a.txt"), "alt içerik");
+            Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "zip_klasor", "boş"));
+            string Klasörlü = Path.Combine(Path.GetTempPath(), "zip_test_klasor.zip");
+            File.Delete(Klasörlü);
+            System.IO.Compression.ZipFile.CreateFromDirectory(Path.Combine(Path.GetTempPath(), "zip_klasor"), Klasörlü);
+            Directory.Delete(Path.Combine(Path.GetTempPath(), "zip_klasor"), true);
+            Tool.Zip(Klasörlü);
+            Assert.Equal("alt içerik", File.ReadAllText(Path.Combine(Path.GetTempPath(), "alt", "a.txt")));
+            Assert.True(Directory.Exists(Path.Combine(Path.GetTempPath(), "boş")));
+
+            // A setting given with its default creates its key when the key is not there yet.
+            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree("ZalreTixDeneme", false);
+            Tool.Registry("SunucuIP", "localhost", true, "ZalreTixDeneme");
+            Assert.Equal("localhost", Tool.Registry("SunucuIP", null, false, "ZalreTixDeneme"));
 
             string Json = Tool.Json_Object("KullanıcıŞifre", "12", Tool.Json_Object("KullanıcıTelefon", "555", ""));
             Assert.Equal("555", Tool.JParse(Json, "KullanıcıTelefon"));

@@ -30,6 +30,7 @@ namespace Tests
 
                 string GünSonu = Ui.Tek("select max(gunsonuid) from tbl_gunsonu");
                 Assert.Contains("(Nakit)", Ui.Tek("select odemerapor from tbl_gunsonu where gunsonuid = @p0", GünSonu));
+                Assert.Contains("(Stok Ürün Toplam Kar)", Ui.Tek("select urunkarrapor from tbl_gunsonu where gunsonuid = @p0", GünSonu));
                 Assert.Equal("0", Ui.Tek("select count(*) from tbl_satis where satisgunsonu = 'N'"));
                 Assert.Equal("0", Ui.Tek("select count(*) from tbl_satisdetay where satisdetaygunsonu = 'N'"));
                 Assert.Equal("0", Ui.Tek("select count(*) from tbl_stok where stokgunsonu = 'N'"));
@@ -71,7 +72,9 @@ namespace Tests
                 var Grafikler = Ui.Al<TableLayoutPanel>(Rapor, "tableLayoutPanel_Rapor");
                 Ui.Tıkla(Rapor, "button_FiltreAç");
                 Ui.Al<DateTimePicker>(Rapor, "dateTimePicker_FiltreTarihBaşlangıç").Value = Gün;
-                Ui.Al<DateTimePicker>(Rapor, "dateTimePicker_FiltreTarihBitiş").Value = Gün.AddDays(1);
+                // The same day picked as the end keeps the time the picker shows.
+                var Bitiş = Ui.Al<DateTimePicker>(Rapor, "dateTimePicker_FiltreTarihBitiş");
+                Bitiş.Value = Gün + Bitiş.Value.TimeOfDay;
                 Ui.Tıkla(Rapor, "button_Filtre");
                 Assert.Equal("Satış Sayısı : 1 Adet - Satış Hesap : 42.00 TL", Bilgi.Text);
                 Assert.Equal(Satış, CodeÖzellik.Yazı(Grid.Rows.Cast<DataGridViewRow>().Single().Cells["satisid"].Value));

@@ -109,6 +109,10 @@ namespace Tests
             {
                 var Satış = new Form_Satış();
                 Satış.Show();
+                // An in-store code too short for its quantity is told and leaves nothing for the next scan.
+                Ui.Mesajlar.Clear();
+                Ui.Tuşla(Satış, "90000001");
+                Assert.True(Ui.Bekle(() => Ui.Mesajlar.Contains("Ürün: Ürün Sistemde Bulunamadı !"), 5));
                 Ui.Tuşla(Satış, Barkod);
                 Assert.True(Ui.Bekle(() => SonSatış(Barkod) != "", 5));
                 Assert.Equal("1.000 4.50", Kalem(SonSatış(Barkod), Barkod).Replace(',', '.'));
@@ -180,6 +184,8 @@ namespace Tests
             string ÜrünID = Ui.Tek("insert into tbl_urun (urunbarkod,urunad,urunfiyat,urunadet,urunbirim) values (@p0,'AZ STOK',5,1,'ADET')", Barkod);
             new CodeDB().Veritabanı("update tbl_ayarprogram set stokkontroluyari = 'true'");
             new CodeDB().Veritabanı("update tbl_satis set satisgunsonu = 'Y'");
+            // Another product's waiting line counts only for that product.
+            string Bekleyen = Ui.Tek("insert into tbl_satisdetay (satisdetayurunid,satisdetayurunadet,satisdetaydurum) values (-1,5,'Bekliyor')");
             Ui.Mesajlar.Clear();
             Ui.Çalıştır(() =>
             {
@@ -204,6 +210,7 @@ namespace Tests
                 Assert.Equal(1, Ui.Al<DataGridView>(Satış, "dataGridView_Satış").Rows.Count);
                 Satış.Close();
             });
+            new CodeDB().Veritabanı("delete from tbl_satisdetay where satisdetayid = @p0", Bekleyen);
         }
     
         [Fact]
@@ -418,6 +425,19 @@ namespace Tests
                 Assert.NotNull(Ürünler.Controls[ÜrünID].BackgroundImage);
                 Ui.Tıkla(Satış, ÜrünID, Ürünler);
                 Assert.Equal(Barkod, CodeÖzellik.Yazı(Ui.Al<DataGridView>(Satış, "dataGridView_Satış").Rows[0].Cells["satisdetayurunbarkod"].Value));
+
+                // Edited on a new selling screen without choosing a picture, the product keeps its stored one.
+                Ui.Tıkla(Satış, "button_TümSil");
+                Satış.Close();
+                Satış = new Form_Satış();
+                Satış.Show();
+                Menü = Ui.Al<FlowLayoutPanel>(Satış, "flowLayoutPanel_Menü");
+                Ürünler = Ui.Al<FlowLayoutPanel>(Satış, "flowLayoutPanel_HızlıÜrün");
+                Ui.Tıkla(Satış, HızlıID, Menü);
+                Ui.Ctrl(true);
+                Düğme = "Hızlı Ürün Düzenle";
+                Ui.Tıkla(Satış, ÜrünID, Ürünler);
+                Assert.NotNull(Ürünler.Controls[ÜrünID].BackgroundImage);
 
                 Ui.Ctrl(true);
                 Düğme = "Hızlı Ürün Kaldır";

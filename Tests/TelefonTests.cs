@@ -48,6 +48,10 @@ namespace Tests
                 Ui.Tıkla(Satış, "Telefon", Ui.Al<FlowLayoutPanel>(Satış, "flowLayoutPanel_Menü"));
                 var Çağrılar = Ui.Al<DataGridView>(Satış, "dataGridView_GelenTelefon");
                 int Satır = Ui.Satır(Çağrılar, "gelensiparisid", Çağrı);
+                // The phone text is no choice: the sale stays open.
+                Ui.Hücre(Çağrılar, Çağrılar.Columns["gelentelefon"].HeaderText, Satır);
+                Assert.True(Çağrılar.Visible);
+                Assert.Equal(1, Ui.Al<DataGridView>(Satış, "dataGridView_Satış").Rows.Count);
                 Ui.Hücre(Çağrılar, "Seç", Satır);
                 Telefon = (Form_Telefon)Ui.Açık("Form_Telefon");
                 Ui.Tıkla(Telefon, "button_Kaydet");

@@ -173,10 +173,11 @@ namespace Tests
             SatışTests.Ürün(Barkod, "BARKODLU URUN", 4);
             SatışTests.Yazıcı("Etiket");
             Ui.Mesajlar.Clear();
+            int Açılış = 0;
             Ui.Diyalog = Form =>
             {
                 if (Form.Name != "Form_Barkod") return;
-                Form.Controls.OfType<TextBox>().First().Text = "2";
+                if (Açılış++ == 0) Form.Controls.OfType<TextBox>().First().Text = "2";
                 Form.Controls.OfType<Button>().First(b => b.Text == "Barkod Yazdır").PerformClick();
             };
             Ui.Çalıştır(() =>
@@ -188,6 +189,9 @@ namespace Tests
                 Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(Etiket, "BARKODLU URUN").Count);
                 Assert.Contains("Soru: Yazdırmadan Önce Barkodu Kontrol Ediniz !\nYanlış Ürünü Yazdırmayınız !", Ui.Mesajlar);
                 Assert.Null(Ui.Açık("Form_Barkod"));
+                // Opened again, the dialog prints the one copy it shows.
+                Etiket = SatışTests.Pdf(() => Ui.Hücre(Ui.Al<DataGridView>(Ürünler, "dataGridView_ÜrünGiriş"), "Yazdır", 0));
+                Assert.Equal(1, System.Text.RegularExpressions.Regex.Matches(Etiket, "BARKODLU URUN").Count);
                 Ürünler.Close();
             });
             Ui.Diyalog = null;

@@ -64,10 +64,10 @@ namespace Tests
         }
 
         [Fact]
-        public void Returning_more_than_is_left_shows_the_message_and_writes_nothing()
+        public void Returning_more_than_is_left_or_no_number_shows_the_message_and_writes_nothing()
         {
             var (Ürün, Satış, Detay) = GeçmişSatış();
-            Adetler("2", "2");
+            Adetler("2", "2", "-1", "abc");
             Ui.Mesajlar.Clear();
             Ui.Çalıştır(() =>
             {
@@ -75,10 +75,13 @@ namespace Tests
                 var Grid = Ui.Al<DataGridView>(Form, "dataGridView_SatışDetay");
                 Ui.Hücre(Grid, "İade", 0);
                 Ui.Hücre(Grid, "İade", 0);
+                Ui.Hücre(Grid, "İade", 0);
+                Ui.Hücre(Grid, "İade", 0);
                 Form.Close();
             });
             Ui.Diyalog = null;
             Assert.Contains("Uyarı: 1 Adet Ürün İade Yapabilirsiniz !", Ui.Mesajlar);
+            Assert.Equal(2, Ui.Mesajlar.Count(m => m == "Uyarı: Adet Sıfırdan Büyük Olmalı !"));
             Assert.Equal("1", Ui.Tek("select count(*) from tbl_satisdurum where satisdetayid = @p0", Detay));
             Assert.Equal("7.000", Ui.Tek("select urunadet from tbl_urun where urunid = @p0", Ürün).Replace(',', '.'));
         }

@@ -432,7 +432,7 @@ namespace ZalreTixSatis
 
         private void button_Statusİnternet_Click(object sender, EventArgs e)
         {
-            if (CodeSorgu.İnternet_Status(false)) button_Statusİnternet.BackColor = Color.LawnGreen;
+            if (CodeSorgu.İnternet_Status(true)) button_Statusİnternet.BackColor = Color.LawnGreen;
         }
 
         #endregion

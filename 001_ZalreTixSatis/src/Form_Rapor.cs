@@ -26,7 +26,7 @@ namespace ZalreTixSatis
         string Filtre_Tarih_Yazı = null;
 
         DateTime TarihBaşlangıç = DateTime.Now.Date;
-        DateTime TarihBitiş = DateTime.Now.Date;
+        DateTime TarihBitiş = DateTime.Now.Date.AddDays(1).AddSeconds(-1);
         string FiltreTarihBaşlangıç = null;
         string FiltreTarihBitiş = null;
 
@@ -63,7 +63,7 @@ namespace ZalreTixSatis
                 Filtre_Tarih_Yazı = null;
 
                 TarihBaşlangıç = DateTime.Now.Date;
-                TarihBitiş = DateTime.Now.Date;
+                TarihBitiş = DateTime.Now.Date.AddDays(1).AddSeconds(-1);
 
                 FiltreTarihBaşlangıç = null;
                 FiltreTarihBitiş = null;

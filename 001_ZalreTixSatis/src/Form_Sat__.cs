@@ -95,7 +95,11 @@ namespace ZalreTixSatis
                     }
                 }
             }
-            catch { }
+            catch
+            {
+                tableLayoutPanel_İşlem.RowStyles[3].Height = 0;
+                CodeTool.Uyarı("Tartı Bağlantısı Kurulamadı !", "Uyarı", 1000);
+            }
         }
 
         private void button_Sipariş_Click(object sender, EventArgs e)
@@ -296,11 +300,11 @@ namespace ZalreTixSatis
                     f.satisid = this.SatışID;
 
                     CodeTool.Form_Başlat(f);
+
+                    Satış_Ödeme();
+
+                    dataGridView_GelenTelefon.Visible = false;
                 }
-
-                Satış_Ödeme();
-
-                dataGridView_GelenTelefon.Visible = false;
             }
         }
 
@@ -457,7 +461,7 @@ namespace ZalreTixSatis
                 if (Birim == "KG")
                 {
                     string KG = textBox_TartıKg.Text;
-                    if (!BarkodAdet) this.ÜrünAdet = CodeÖzellik.Double(KG); //Adet Barkoddan Gelmediyse
+                    if (SatışDetayID == "" && !BarkodAdet) this.ÜrünAdet = CodeÖzellik.Double(KG); //Adet Barkoddan Gelmediyse
                 }
                 else
                 {
@@ -471,7 +475,7 @@ namespace ZalreTixSatis
                     string EskiMiktar = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select satisdetayurunadet from tbl_satisdetay where satisdetayid = '" + SatışDetayID + "'"), true);
                     if (EskiMiktar == "false") EskiMiktar = "0";
 
-                    string StokMiktar = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select urunadet - if(satisdetayurunadet is null,'0',satisdetayurunadet) from tbl_urun left join(select satisdetayurunid, sum(satisdetayurunadet) as satisdetayurunadet from tbl_satisdetay where satisdetaydurum = 'Bekliyor') as tbl_satisdetay on tbl_urun.urunid = tbl_satisdetay.satisdetayurunid where urunid = '" + ÜrünID + "'"), false);
+                    string StokMiktar = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select urunadet - if(satisdetayurunadet is null,'0',satisdetayurunadet) from tbl_urun left join(select satisdetayurunid, sum(satisdetayurunadet) as satisdetayurunadet from tbl_satisdetay where satisdetaydurum = 'Bekliyor' group by satisdetayurunid) as tbl_satisdetay on tbl_urun.urunid = tbl_satisdetay.satisdetayurunid where urunid = '" + ÜrünID + "'"), false);
                     if (CodeÖzellik.Double(StokMiktar) < ÜrünAdet)
                     {
                         if (SatışDetayID == "") StokKontrol = CodeTool.Soru("Sistemde Ürün Stoğu " + StokMiktar + " Adet Görünüyor !\n\nDevam Etmek İstiyorsanız Tamam Diyin.", "Soru");
@@ -727,7 +731,13 @@ namespace ZalreTixSatis
                     SatışDetayID = string.Empty;
                 }
             }
-            catch { }
+            catch
+            {
+                Barkod = string.Empty;
+                ÜrünAdet = 1;
+                BarkodAdet = false;
+                CodeTool.Uyarı("Ürün Sistemde Bulunamadı !", "Ürün", 1000);
+            }
         }
 
         //Sorguya Girecek Yazı
@@ -1332,7 +1342,9 @@ namespace ZalreTixSatis
         //TARTI
         private void serialPort_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
+            if (InvokeRequired) { BeginInvoke(new Action(() => serialPort_DataReceived(sender, e))); return; }
             string Kg = serialPort.ReadLine();
+            if (Kg.Length < 8) return;
             Kg = Kg.Substring(2, 6);
 
             ÜrünKg = CodeÖzellik.Double(Kg);

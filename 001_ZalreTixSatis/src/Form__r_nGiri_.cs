@@ -269,6 +269,7 @@ namespace ZalreTixSatis
                     textBox_ÜrünAra.Select();
                     textBox_ÜrünAra.Clear();
                 }
+                else UrunID = "";
             }
         }
 
@@ -307,6 +308,7 @@ namespace ZalreTixSatis
                 button_barkod3.Click += new EventHandler(button_barkod_3lü_Click);
                 button_etiket.Click += new EventHandler(button_etiket_Click);
                 textbox.TextChanged += new EventHandler(textbox_TextChanged);
+                BorkodKopya = textbox.Text;
                 ChildForm = new Form();
                 ChildForm.Name = "Form_Barkod";
                 ChildForm.Size = new Size(151, 260);
@@ -321,6 +323,7 @@ namespace ZalreTixSatis
                 ChildForm.Controls.Add(button_etiket);
                 ChildForm.ShowDialog();
                 ChildForm.Dispose();
+                pictureBox.Image?.Dispose();
             }
         }
 
@@ -505,6 +508,7 @@ namespace ZalreTixSatis
                     CodeTool.Uyarı("Kategori Kaydı Başarıyla Yapıldı.", "Başarılı", 1000);
                     button_YeniKategori.PerformClick();
                 }
+                else KategoriID = "";
             }
         }
 

@@ -96,6 +96,7 @@ namespace MiveNix
             }
             catch (Exception ex)
             {
+                reader = null;
                 string Mesaj = "İşlem : DB_Select - Sorgunuzu kontrol Ediniz." + ex.Message + "\n\nSorgu : " + sql;
                 CodeTool.Uyarı(Mesaj, CodeTool.ProgramAd, 0);
                 CodeTool.Log(Mesaj, CodeTool.ProgramAd);
@@ -181,9 +182,9 @@ namespace MiveNix
             if (sql.IndexOf("select") == 0 || sql.IndexOf("show") == 0 || sql.IndexOf("REPAIR") == 0 || sql.IndexOf("CHECK") == 0)
             {
                 MySqlDataReader datread = DB_Select(sql);
-                if (datread.HasRows) value = "true";
+                if (datread != null && datread.HasRows) value = "true";
                 else value = "false";
-                datread.Close();
+                datread?.Close();
                 if (value == "true") dataTable = DB_Adapter(sql);
                 else
                 {
@@ -205,7 +206,7 @@ namespace MiveNix
                 }
 
                 int QueryY = DB_Query(sql);
-                if (sql.IndexOf("insert") == 0) value = QueryY.ToString();
+                if (sql.IndexOf("insert") == 0) { if (QueryY != 0) value = QueryY.ToString(); }
                 else
                 {
                     if (QueryY != 0) value = "true";
@@ -400,7 +401,7 @@ namespace MiveNix
             comboBox.DisplayMember = "Value";
             comboBox.ValueMember = "Key";
             comboBox.DataSource = new System.Windows.Forms.BindingSource(dict, null);
-            comboBox.SelectedIndex = 0;
+            if (dict.Count != 0) comboBox.SelectedIndex = 0;
         }
 
         public void Array_ListView(ListView listView, string[,] Array, string Resim)

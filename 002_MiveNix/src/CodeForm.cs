@@ -393,6 +393,7 @@ namespace MiveNix
             KategoriID = HızlıKategoriID;
             KategoriÜrünID = HızlıKategoriÜrünID;
             UrunID = ÜrünID;
+            Image = null;
 
             #region Değişkenler
 
@@ -473,7 +474,7 @@ namespace MiveNix
                 {
                     foreach (DataRow DataRow in DataTable_Listele.Rows)
                     {
-                        Image Image = null;
+                        Image = null;
 
                         string hizlikategoriurunid = CodeÖzellik.Yazı(DataRow["hizlikategoriurunid"]);
                         string hizliurunad = CodeÖzellik.Yazı(DataRow["hizliurunad"]);
@@ -486,7 +487,8 @@ namespace MiveNix
                             Image = CodeTool.Base64ToImage(Encoding.UTF8.GetString(Byte));
                         }
 
-                        // Without a stored picture the placeholder image stays.
+                        // Without a stored picture the placeholder image stays; a stored one is
+                        // kept on save unless another is chosen.
                         if (Image != null) PictureBox.Image = Image;
                     }
                 }
@@ -520,6 +522,7 @@ namespace MiveNix
             // later stored.
             Bitmap Bitmap1 = new Bitmap(OpenFileDialog.FileName);
             Bitmap Bitmap = new Bitmap(Bitmap1, new Size(217, 123));
+            Bitmap1.Dispose();
 
             Image = Bitmap;
             PictureBox.Image = Image;
@@ -548,8 +551,8 @@ namespace MiveNix
             }
             else
             {
-                // A picture is only saved when one was picked in this dialog; otherwise an empty
-                // value is written, which also replaces any stored picture on edit.
+                // A picture is saved when one was picked in this dialog or was stored before;
+                // otherwise an empty value is written.
                 if (Image != null) hizliurunresim = CodeTool.ImageToBase64(PictureBox.Image, System.Drawing.Imaging.ImageFormat.Jpeg);
 
                 // "-1" is treated as nothing chosen in the product list.
@@ -833,10 +836,10 @@ namespace MiveNix
             string Name = Button.Name;
             var İşlem = Button.AccessibleDescription;
             string SatışDetayID = Button.AccessibleName;
-            // The quantity is taken as typed; it is not checked to be a number before use.
             var satisdurumurunadet = TextBox.Text;
 
             if (satisdurumurunadet == "") { CodeTool.Uyarı("Adet Boş Olamaz !", "Uyarı", 0); }
+            else if (CodeÖzellik.Double(satisdurumurunadet) <= 0) { CodeTool.Uyarı("Adet Sıfırdan Büyük Olmalı !", "Uyarı", 0); }
             else
             {
                 // Returned quantity so far for this sale line, or 0 when there are no return rows,

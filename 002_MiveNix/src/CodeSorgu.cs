@@ -165,7 +165,7 @@ namespace MiveNix
                         CodeDB.Veritabanı("alter table " + DB_File + " ADD PRIMARY KEY(" + fieldKey.Substring(1, fieldKey.Length - 2) + ")");
                     }
                 }
-                CodeDB.Veritabanı("GRANT ALL PRIVILEGES ON *.* TO 'root'@'%' IDENTIFIED BY 'DB_PASSWORD_PLACEHOLDER' WITH GRANT OPTION;");
+                CodeDB.Veritabanı("GRANT ALL PRIVILEGES ON " + CodeTool.Database + ".* TO 'root'@'%' IDENTIFIED BY '" + CodeTool.Password + "';");
             }
 
             foreach (string DB_File in CodeTool.Assembly_File(Assembly.GetExecutingAssembly().GetName().Name + ".DB_File", "xml"))
@@ -278,7 +278,7 @@ namespace MiveNix
                     }
                 }
             }
-            catch { }
+            catch (Exception ex) { CodeTool.Log("İşlem : DB_Doldur - " + Tablo + " " + ex.Message, CodeTool.ProgramAd); }
         }
 
         public void Güncelle_Kontrol(bool Uyarı = false)
@@ -367,7 +367,7 @@ namespace MiveNix
             for (int i = 0; i < array.Count; i++)
             {
                 if (array[i].ToString() == "")
-                    array.RemoveAt(i);
+                    array.RemoveAt(i--);
             }
 
             return array;
@@ -1011,6 +1011,7 @@ namespace MiveNix
             string stokrapor = Güvenli(Rapor("StokRapor"));
             string urunsatisrapor = Güvenli(Rapor("ÜrünSatışRapor"));
             string karlilikrapor = Güvenli(Rapor("KarlılıkRapor"));
+            string urunkarrapor = Güvenli(Rapor("ÜrünKarRapor"));
             string iadedegisimrapor = Güvenli(Rapor("İadeRapor"));
 
             string sonuç = "false";
@@ -1019,13 +1020,13 @@ namespace MiveNix
             {
                 string ID = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select gunsonuid from tbl_gunsonu where gunsonuaktif = 'Y'"), false);
                 if (ID == "false")
-                    sonuç = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("insert into tbl_gunsonu (gunsonuzaman,gunsonupersonelid,gunsonupersonelad,siparisadet,siparishesap,satisrapor,odemerapor,durumrapor,personelrapor,indirimrapor,stokrapor,urunsatisrapor,karlilikrapor,iadedegisimrapor,gunsonuguncelle,gunsonuaktif) values ('" + gunsonuzaman + "','" + gunsonupersonelid + "','" + gunsonupersonelad + "','" + siparisadet + "','" + siparishesap + "','" + satisrapor + "','" + odemerapor + "','" + durumrapor + "','" + personelrapor + "','" + indirimrapor + "','" + stokrapor + "','" + urunsatisrapor + "','" + karlilikrapor + "','" + iadedegisimrapor + "','Y','Y')"), false);
+                    sonuç = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("insert into tbl_gunsonu (gunsonuzaman,gunsonupersonelid,gunsonupersonelad,siparisadet,siparishesap,satisrapor,odemerapor,durumrapor,personelrapor,indirimrapor,stokrapor,urunsatisrapor,karlilikrapor,urunkarrapor,iadedegisimrapor,gunsonuguncelle,gunsonuaktif) values ('" + gunsonuzaman + "','" + gunsonupersonelid + "','" + gunsonupersonelad + "','" + siparisadet + "','" + siparishesap + "','" + satisrapor + "','" + odemerapor + "','" + durumrapor + "','" + personelrapor + "','" + indirimrapor + "','" + stokrapor + "','" + urunsatisrapor + "','" + karlilikrapor + "','" + urunkarrapor + "','" + iadedegisimrapor + "','Y','Y')"), false);
                 else
-                    sonuç = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("update tbl_gunsonu set gunsonuzaman = '" + gunsonuzaman + "',gunsonupersonelid = '" + gunsonupersonelid + "',gunsonupersonelad = '" + gunsonupersonelad + "',siparisadet = '" + siparisadet + "',siparishesap = '" + siparishesap + "',satisrapor = '" + satisrapor + "',odemerapor = '" + odemerapor + "',durumrapor = '" + durumrapor + "',personelrapor = '" + personelrapor + "',indirimrapor = '" + indirimrapor + "',stokrapor = '" + stokrapor + "',urunsatisrapor = '" + urunsatisrapor + "',karlilikrapor = '" + karlilikrapor + "',iadedegisimrapor = '" + iadedegisimrapor + "',gunsonuguncelle = 'Y',gunsonuaktif = 'Y' where gunsonuid = '" + ID + "'"), false);
+                    sonuç = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("update tbl_gunsonu set gunsonuzaman = '" + gunsonuzaman + "',gunsonupersonelid = '" + gunsonupersonelid + "',gunsonupersonelad = '" + gunsonupersonelad + "',siparisadet = '" + siparisadet + "',siparishesap = '" + siparishesap + "',satisrapor = '" + satisrapor + "',odemerapor = '" + odemerapor + "',durumrapor = '" + durumrapor + "',personelrapor = '" + personelrapor + "',indirimrapor = '" + indirimrapor + "',stokrapor = '" + stokrapor + "',urunsatisrapor = '" + urunsatisrapor + "',karlilikrapor = '" + karlilikrapor + "',urunkarrapor = '" + urunkarrapor + "',iadedegisimrapor = '" + iadedegisimrapor + "',gunsonuguncelle = 'Y',gunsonuaktif = 'Y' where gunsonuid = '" + ID + "'"), false);
             }
             else
             {
-                sonuç = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("insert into tbl_gunsonu (gunsonuzaman,gunsonupersonelid,gunsonupersonelad,siparisadet,siparishesap,satisrapor,odemerapor,durumrapor,personelrapor,indirimrapor,stokrapor,urunsatisrapor,karlilikrapor,iadedegisimrapor,gunsonuguncelle) values ('" + gunsonuzaman + "','" + gunsonupersonelid + "','" + gunsonupersonelad + "','" + siparisadet + "','" + siparishesap + "','" + satisrapor + "','" + odemerapor + "','" + durumrapor + "','" + personelrapor + "','" + indirimrapor + "','" + stokrapor + "','" + urunsatisrapor + "','" + karlilikrapor + "','" + iadedegisimrapor + "','Y')"), false);
+                sonuç = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("insert into tbl_gunsonu (gunsonuzaman,gunsonupersonelid,gunsonupersonelad,siparisadet,siparishesap,satisrapor,odemerapor,durumrapor,personelrapor,indirimrapor,stokrapor,urunsatisrapor,karlilikrapor,urunkarrapor,iadedegisimrapor,gunsonuguncelle) values ('" + gunsonuzaman + "','" + gunsonupersonelid + "','" + gunsonupersonelad + "','" + siparisadet + "','" + siparishesap + "','" + satisrapor + "','" + odemerapor + "','" + durumrapor + "','" + personelrapor + "','" + indirimrapor + "','" + stokrapor + "','" + urunsatisrapor + "','" + karlilikrapor + "','" + urunkarrapor + "','" + iadedegisimrapor + "','Y')"), false);
 
                 if (sonuç != "false")
                 {
@@ -1269,12 +1270,12 @@ namespace MiveNix
                 foreach (string Metin in Dizi_Array(Yazı, ' '))
                 {
                     if ((Satır + " " + Metin).Length <= Karakter)
-                        Satır = Dizi(true, Satır, Metin, ' ');
+                        Satır = (Satır == "" ? " " : Satır) + Metin + " ";
                     else
                     {
                         Rectangle rect = new Rectangle(Başlangıç, YazıBoşluk, Kapsayıcı_Boyut, Boyut + Boyut / 2);
 
-                        e.Graphics.DrawString(Satır, new Font("Calibri", Boyut, FontStyle.Bold), Brushes.Black, rect, format);
+                        using (Font Font = new Font("Calibri", Boyut, FontStyle.Bold)) e.Graphics.DrawString(Satır, Font, Brushes.Black, rect, format);
 
                         YazıBoşluk = YazıBoşluk + rect.Height;
                         Satır = "";
@@ -1284,7 +1285,7 @@ namespace MiveNix
 
                 Rectangle _rect = new Rectangle(Başlangıç, YazıBoşluk, Kapsayıcı_Boyut, Boyut + Boyut / 2);
 
-                e.Graphics.DrawString(Satır, new Font("Calibri", Boyut, FontStyle.Bold), Brushes.Black, _rect, format);
+                using (Font Font = new Font("Calibri", Boyut, FontStyle.Bold)) e.Graphics.DrawString(Satır, Font, Brushes.Black, _rect, format);
 
                 if (!Sabit) YazıBoşluk = YazıBoşluk + _rect.Height;
             }

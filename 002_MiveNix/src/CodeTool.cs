@@ -259,7 +259,7 @@ namespace MiveNix
                     }
                     else
                     {
-                        var QuSettings = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(Dosya).GetValue(Alan);
+                        var QuSettings = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(Dosya).GetValue(Alan);
                         // Only an absent value is written, so an existing setting keeps its value.
                         if (QuSettings == null) Microsoft.Win32.Registry.CurrentUser.CreateSubKey(Dosya).SetValue(Alan, Değer);
                     }
@@ -280,7 +280,7 @@ namespace MiveNix
             return asm.GetManifestResourceNames()
                 .Where(r => r.StartsWith(folderName) && r.EndsWith("." + Format))
                 .Select(r => r.Substring(
-                    folderName.Length + 1, r.Length - folderName.Length - 5))
+                    folderName.Length + 1, r.Length - folderName.Length - Format.Length - 2))
                 .ToArray();
         } //Assembly_File
         #endregion
@@ -419,8 +419,10 @@ namespace MiveNix
                             // The trailing separator added above keeps "C:\data" from also
                             // matching "C:\data2\x.txt".
                             if (!Path.GetFullPath(AçılacakDosyaYolu).StartsWith(HedefDizin, StringComparison.OrdinalIgnoreCase)) continue;
-                            // Existing files are overwritten. The path returned is that of the
-                            // last entry extracted.
+                            // A folder entry only makes its folder. Existing files are overwritten.
+                            // The path returned is that of the last entry extracted.
+                            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(AçılacakDosyaYolu)));
+                            if (QuEntry.Name == "") continue;
                             QuEntry.ExtractToFile(AçılacakDosyaYolu, true);
                             DosyaYoluX = AçılacakDosyaYolu;
                         }
