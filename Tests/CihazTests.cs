@@ -60,11 +60,12 @@ namespace Tests
                 // A discount on the weighed line keeps its weight while the scale shows another.
                 File.WriteAllText(Çalışma("tarti.txt"), "2.000");
                 Assert.True(Ui.Bekle(() => Kg.Text == "2", 10), "scale shows " + Kg.Text);
-                Ui.Hücre(Ui.Al<DataGridView>(Satış, "dataGridView_Satış"), "Ürün Ad", 0);
-                Ui.Hücre(Ui.Al<DataGridView>(Satış, "dataGridView_Satış"), "Ürün Ad", 0);
+                var Grid = Ui.Al<DataGridView>(Satış, "dataGridView_Satış");
+                Ui.Hücre(Grid, "Ürün Ad", 0);
+                Ui.Hücre(Grid, "Ürün Ad", 0);
                 Ui.Al<TextBox>(Satış, "textBox_Numara").Text = "5";
                 Ui.Tıkla(Satış, "button_İndirim");
-                Assert.Equal("1.250 45.00", Ui.Tek("select concat(satisdetayurunadet,' ',satisdetayurungeneltutar) from tbl_satisdetay where satisdetayurunbarkod = @p0", Barkod).Replace(',', '.'));
+                Assert.Equal("1.250 45.00", SatışTests.Kalem(SatışTests.SonSatış(Barkod), Barkod));
                 Satış.Close();
             });
             new CodeDB().Veritabanı("delete from tbl_ayartarti");

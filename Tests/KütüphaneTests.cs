@@ -129,18 +129,18 @@ namespace Tests
             Assert.False(File.Exists(Zip));
 
             // A zip with folders opens into them.
+            string Geçici = Path.GetTempPath(), Kaynak = Path.Combine(Geçici, "zip_klasor"), Klasörlü = Path.Combine(Geçici, "zip_test_klasor.zip");
             foreach (string Eski in new[] { "alt", "boş" })
-                if (Directory.Exists(Path.Combine(Path.GetTempPath(), Eski))) Directory.Delete(Path.Combine(Path.GetTempPath(), Eski), true);
-            Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "zip_klasor", "alt"));
-            File.WriteAllText(Path.Combine(Path.GetTempPath(), "zip_klasor", "alt", "a.txt"), "alt içerik");
-            Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "zip_klasor", "boş"));
-            string Klasörlü = Path.Combine(Path.GetTempPath(), "zip_test_klasor.zip");
+                if (Directory.Exists(Path.Combine(Geçici, Eski))) Directory.Delete(Path.Combine(Geçici, Eski), true);
+            Directory.CreateDirectory(Path.Combine(Kaynak, "alt"));
+            File.WriteAllText(Path.Combine(Kaynak, "alt", "a.txt"), "alt içerik");
+            Directory.CreateDirectory(Path.Combine(Kaynak, "boş"));
             File.Delete(Klasörlü);
-            System.IO.Compression.ZipFile.CreateFromDirectory(Path.Combine(Path.GetTempPath(), "zip_klasor"), Klasörlü);
-            Directory.Delete(Path.Combine(Path.GetTempPath(), "zip_klasor"), true);
+            System.IO.Compression.ZipFile.CreateFromDirectory(Kaynak, Klasörlü);
+            Directory.Delete(Kaynak, true);
             Tool.Zip(Klasörlü);
-            Assert.Equal("alt içerik", File.ReadAllText(Path.Combine(Path.GetTempPath(), "alt", "a.txt")));
-            Assert.True(Directory.Exists(Path.Combine(Path.GetTempPath(), "boş")));
+            Assert.Equal("alt içerik", File.ReadAllText(Path.Combine(Geçici, "alt", "a.txt")));
+            Assert.True(Directory.Exists(Path.Combine(Geçici, "boş")));
 
             // A setting given with its default creates its key when the key is not there yet.
             Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree("ZalreTixDeneme", false);

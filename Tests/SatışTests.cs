@@ -36,7 +36,7 @@ namespace Tests
         }
 
         /// <summary>Quantity and total of a sale's line with this barcode, as "adet tutar".</summary>
-        static string Kalem(string SatışID, string Barkod)
+        public static string Kalem(string SatışID, string Barkod)
         {
             return Ui.Tek("select concat(satisdetayurunadet,' ',satisdetayurungeneltutar) from tbl_satisdetay where satisid = @p0 and satisdetayurunbarkod = @p1", SatışID, Barkod);
         }
