@@ -27,7 +27,7 @@ namespace MiveNix
         public string Root = @"C:\ZalreTixSatis\";
         public string Service = "ZalreTixSatisDBServer";
         public string Server = "localhost";
-        public ushort Port = Convert.ToUInt16(3311);
+        public ushort Port = 3311;
         public string Database = "db_zalretixsatis";
         public string User = "root";
         public string Password = "DB_PASSWORD_PLACEHOLDER";
@@ -49,7 +49,7 @@ namespace MiveNix
         public string Saat = DateTime.Now.ToString("HH:mm:ss");
         #endregion
 
-        #region Sorru Uyarı Log
+        #region Soru Uyarı Log
         public bool Soru(string Mesaj, string Başlık = "Soru") //Evet Hayır Seçmeli Çıktı
         {
             DialogResult dialogResult = MessageBox.Show(Mesaj, Başlık, MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
@@ -68,10 +68,10 @@ namespace MiveNix
                 Directory.CreateDirectory("Log");
                 // "Log" is relative to the current working directory. The file is opened in append
                 // mode, and any failure is silently ignored.
-                StreamWriter loger = new StreamWriter("Log/Log-" + Tarih + ".txt", true);
-                loger.WriteLine(Program + " - " + DateTime.Now.ToString() + ": " + Uyarı);
-                loger.Flush();
-                loger.Close();
+                StreamWriter logger = new StreamWriter("Log/Log-" + Tarih + ".txt", true);
+                logger.WriteLine(Program + " - " + DateTime.Now.ToString() + ": " + Uyarı);
+                logger.Flush();
+                logger.Close();
             }
             catch
             {
@@ -195,12 +195,11 @@ namespace MiveNix
         }//Program_Bekle
         public void CMD(string Komut)
         {
-            Process cmd = new Process();
             // /C makes cmd exit when the command ends, so WaitForExit blocks until then.
             ProcessStartInfo startinfo = new ProcessStartInfo("cmd.exe", "/C " + Komut);
             startinfo.CreateNoWindow = true;
             startinfo.UseShellExecute = false;
-            cmd = Process.Start(startinfo);
+            Process cmd = Process.Start(startinfo);
             cmd.WaitForExit();
             cmd.Close();
         }//CMD
@@ -226,27 +225,27 @@ namespace MiveNix
                     return Encoding.UTF8.GetString(response);
                 }
             }
-            catch (Exception excepts)
+            catch (Exception ex)
             {
-                string excmessage = "İşlem : WebClient - Sunucuya Ulaşılamıyor ! \n\n" + excepts.Message;
-                Log(excmessage, ProgramAd);
+                string Mesaj = "İşlem : WebClient - Sunucuya Ulaşılamıyor ! \n\n" + ex.Message;
+                Log(Mesaj, ProgramAd);
                 return null;
             }
         }
         #endregion
 
-        #region Registy
+        #region Registry
         public string Registry(string Alan, string Değer = null, bool Oluştur = false, string Dosya = "ZalreTixSatıs")
         {//Oluştur True => Dosya veya Alan Yoksa Oluştur  ... False => Eklemeye Zorla 
 
-            string Name = string.Empty;
+            string Sonuç = string.Empty;
             if (Değer == null)
             {
                 // The Dosya key must already exist. A missing value comes back as the string
                 // "null", not as a null reference.
-                var QuSettings = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(Dosya).GetValue(Alan);
-                if (QuSettings == null) Name = "null";
-                else Name = (String)QuSettings;
+                var Kayıt = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(Dosya).GetValue(Alan);
+                if (Kayıt == null) Sonuç = "null";
+                else Sonuç = (string)Kayıt;
             }
             else
             {
@@ -259,14 +258,14 @@ namespace MiveNix
                     }
                     else
                     {
-                        var QuSettings = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(Dosya).GetValue(Alan);
+                        var Kayıt = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(Dosya).GetValue(Alan);
                         // Only an absent value is written, so an existing setting keeps its value.
-                        if (QuSettings == null) Microsoft.Win32.Registry.CurrentUser.CreateSubKey(Dosya).SetValue(Alan, Değer);
+                        if (Kayıt == null) Microsoft.Win32.Registry.CurrentUser.CreateSubKey(Dosya).SetValue(Alan, Değer);
                     }
                 }
                 else Microsoft.Win32.Registry.CurrentUser.CreateSubKey(Dosya).SetValue(Alan, Değer);// Tüm Değerleri Zorluyor !!
             }
-            return Name;
+            return Sonuç;
         }//Registry
         #endregion
 
@@ -288,17 +287,17 @@ namespace MiveNix
         #region Json
         public string Json_Object(string Alan, string Değer, string Json = "")
         {
-            JObject QuSettings = null;
+            JObject Nesne = null;
             if (Json == "")
             {
-                QuSettings = new JObject();
+                Nesne = new JObject();
             }
             else {
-                QuSettings = JObject.Parse(Json);
+                Nesne = JObject.Parse(Json);
             }
             // An existing key is overwritten, and the value is always stored as a string.
-            QuSettings[Alan] = Değer;
-            return JsonConvert.SerializeObject(QuSettings);
+            Nesne[Alan] = Değer;
+            return JsonConvert.SerializeObject(Nesne);
         }
         public string JParse(string Json, string Alan)
         {
@@ -311,7 +310,7 @@ namespace MiveNix
                     // A missing key gives null. Null Json or unparsable Json gives "".
                     Sonuç = (string)veri[Alan];
                 }
-                return Sonuç; ;
+                return Sonuç;
             }
             catch
             {
@@ -328,17 +327,17 @@ namespace MiveNix
             {
                 // Rules are matched by name only. A rule with this name on any port prevents
                 // creating a new one.
-                IFirewallRule QuFirewallRule = FirewallManager.Instance.Rules.SingleOrDefault(r => r.Name == Service);
-                if (QuFirewallRule == null)
+                IFirewallRule FirewallRule = FirewallManager.Instance.Rules.SingleOrDefault(r => r.Name == Service);
+                if (FirewallRule == null)
                 {
-                    var myport = FirewallManager.Instance.CreatePortRule(
+                    var PortRule = FirewallManager.Instance.CreatePortRule(
                         FirewallProfiles.Domain | FirewallProfiles.Private | FirewallProfiles.Public, // Set all udpate all profiles for this rule
                         Service,
                         FirewallAction.Allow,
                         Port,
                         FirewallProtocol.TCP);
 
-                    FirewallManager.Instance.Rules.Add(myport);
+                    FirewallManager.Instance.Rules.Add(PortRule);
                 }
             }
             catch
@@ -352,11 +351,10 @@ namespace MiveNix
         {
             string IP = "";
             // An empty host name resolves the local machine. Only IPv4 addresses are kept.
-            IPAddress[] QuIP = Array.FindAll(Dns.GetHostEntry(string.Empty).AddressList, a => a.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork);
-            foreach (IPAddress IPA in QuIP)
+            IPAddress[] Adresler = Array.FindAll(Dns.GetHostEntry(string.Empty).AddressList, a => a.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork);
+            foreach (IPAddress Adres in Adresler)
             {
-                string Ipx = CodeÖzellik.Yazı(IPA, false);
-                string[] Ip = Ipx.Split('.');
+                string[] Ip = CodeÖzellik.Yazı(Adres, false).Split('.');
                 // Only 192.x addresses count, and the last one found wins. With none found, "" is
                 // returned. Giriş returns the first three parts with a trailing dot, for example
                 // "192.168.1.".
@@ -375,12 +373,8 @@ namespace MiveNix
         {
             using (System.IO.MemoryStream ms = new System.IO.MemoryStream())
             {
-                // Convert Image to byte[]
                 image.Save(ms, format);
-                byte[] imageBytes = ms.ToArray();
-                // Convert byte[] to Base64 String
-                string base64String = Convert.ToBase64String(imageBytes);
-                return base64String;
+                return Convert.ToBase64String(ms.ToArray());
             }
         }
         public Image Base64ToImage(string base64String)
@@ -398,7 +392,7 @@ namespace MiveNix
         #region Compress
         public string Zip(string DosyaYolu, bool Sil = true)
         {
-            string DosyaYoluX = DosyaYolu;
+            string Sonuç = DosyaYolu;
             // A path that does not exist is returned unchanged.
             if (File.Exists(DosyaYolu))
             {
@@ -408,13 +402,13 @@ namespace MiveNix
                 string DosyaBirleşim = Path.Combine(DosyaDizin, DosyaAdı);
                 if (DosyaUzantı == ".zip") //ZIP AÇ
                 {
-                    using (ZipArchive QuArchive = ZipFile.OpenRead(DosyaYolu))
+                    using (ZipArchive Arşiv = ZipFile.OpenRead(DosyaYolu))
                     {
                         string HedefDizin = Path.GetFullPath(string.IsNullOrEmpty(DosyaDizin) ? "." : DosyaDizin);
                         if (!HedefDizin.EndsWith(Path.DirectorySeparatorChar.ToString())) HedefDizin += Path.DirectorySeparatorChar;
-                        foreach (ZipArchiveEntry QuEntry in QuArchive.Entries)
+                        foreach (ZipArchiveEntry Girdi in Arşiv.Entries)
                         {
-                            string AçılacakDosyaYolu = Path.Combine(DosyaDizin, QuEntry.FullName);
+                            string AçılacakDosyaYolu = Path.Combine(DosyaDizin, Girdi.FullName);
                             // Entries whose full path falls outside the zip's folder are skipped.
                             // The trailing separator added above keeps "C:\data" from also
                             // matching "C:\data2\x.txt".
@@ -422,9 +416,9 @@ namespace MiveNix
                             // A folder entry only makes its folder. Existing files are overwritten.
                             // The path returned is that of the last entry extracted.
                             Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(AçılacakDosyaYolu)));
-                            if (QuEntry.Name == "") continue;
-                            QuEntry.ExtractToFile(AçılacakDosyaYolu, true);
-                            DosyaYoluX = AçılacakDosyaYolu;
+                            if (Girdi.Name == "") continue;
+                            Girdi.ExtractToFile(AçılacakDosyaYolu, true);
+                            Sonuç = AçılacakDosyaYolu;
                         }
                     }
                 }
@@ -432,10 +426,10 @@ namespace MiveNix
                 {
                     // Create mode fails if this zip already exists. The entry is stored under the
                     // file's plain name, without its folder.
-                    using (ZipArchive QuArchive = ZipFile.Open(DosyaBirleşim + ".zip", ZipArchiveMode.Create))
+                    using (ZipArchive Arşiv = ZipFile.Open(DosyaBirleşim + ".zip", ZipArchiveMode.Create))
                     {
-                        QuArchive.CreateEntryFromFile(DosyaYolu, DosyaAdı + DosyaUzantı);
-                        DosyaYoluX = DosyaBirleşim + ".zip";
+                        Arşiv.CreateEntryFromFile(DosyaYolu, DosyaAdı + DosyaUzantı);
+                        Sonuç = DosyaBirleşim + ".zip";
                     }
                 }
 
@@ -444,7 +438,7 @@ namespace MiveNix
                 if (Sil) File.Delete(DosyaYolu);
             }
 
-            return DosyaYoluX;
+            return Sonuç;
         }
         #endregion
     }//CodeTool
