@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MySql.Data.MySqlClient;
-using System.CodeDom.Compiler;
 using System.Data;
 using System.Windows.Forms;
 using Newtonsoft.Json;
@@ -25,8 +24,7 @@ namespace MiveNix
         {
             try
             {
-                string MyConString;
-                MyConString = "server=" + CodeTool.Server + ";port=" + CodeTool.Port + ";user=" + CodeTool.User + ";password=" + CodeTool.Password + ";charset=utf8; SslMode=None";
+                string MyConString = "server=" + CodeTool.Server + ";port=" + CodeTool.Port + ";user=" + CodeTool.User + ";password=" + CodeTool.Password + ";charset=utf8; SslMode=None";
                 using (MySqlConnection connection = new MySqlConnection(MyConString))
                 {
                     using (MySqlCommand cmd = connection.CreateCommand())
@@ -181,10 +179,10 @@ namespace MiveNix
             string value = "false";
             if (sql.IndexOf("select") == 0 || sql.IndexOf("show") == 0 || sql.IndexOf("REPAIR") == 0 || sql.IndexOf("CHECK") == 0)
             {
-                MySqlDataReader datread = DB_Select(sql);
-                if (datread != null && datread.HasRows) value = "true";
+                MySqlDataReader dataReader = DB_Select(sql);
+                if (dataReader != null && dataReader.HasRows) value = "true";
                 else value = "false";
-                datread?.Close();
+                dataReader?.Close();
                 if (value == "true") dataTable = DB_Adapter(sql);
                 else
                 {
@@ -195,21 +193,21 @@ namespace MiveNix
             else
             {
                 // Insert sorgusu ise ID döndürür.
-                int Sonuç = sql.IndexOf("where");
-                if (Sonuç == -1) sql = sql.Replace("''", "null");
+                int KoşulSıra = sql.IndexOf("where");
+                if (KoşulSıra == -1) sql = sql.Replace("''", "null");
                 else
                 {
-                    string sql1 = sql.Substring(0, Sonuç);
-                    string sql2 = sql.Substring(Sonuç);
-                    sql1 = sql1.Replace("''", "null");
-                    sql = sql1 + sql2;
+                    string sqlAlan = sql.Substring(0, KoşulSıra);
+                    string sqlKoşul = sql.Substring(KoşulSıra);
+                    sqlAlan = sqlAlan.Replace("''", "null");
+                    sql = sqlAlan + sqlKoşul;
                 }
 
-                int QueryY = DB_Query(sql);
-                if (sql.IndexOf("insert") == 0) { if (QueryY != 0) value = QueryY.ToString(); }
+                int Sonuç = DB_Query(sql);
+                if (sql.IndexOf("insert") == 0) { if (Sonuç != 0) value = Sonuç.ToString(); }
                 else
                 {
-                    if (QueryY != 0) value = "true";
+                    if (Sonuç != 0) value = "true";
                 }
                 dataTable.Columns.Add(column);
                 dataTable.Rows.Add(value);
@@ -304,18 +302,18 @@ namespace MiveNix
                 foreach (DataGridViewColumn col in dataGridView.Columns)
                 {
                     string Kolon = col.Name;
-                    bool basım = false;
+                    bool bulundu = false;
                     int dizi = 0;
                     for (int i = 0; i < Düzen.GetLength(0); i++)
                     {
                         if (Düzen[i, 0] == Kolon)
                         {
-                            basım = true;
+                            bulundu = true;
                             dizi = i;
                         }
                     }
                     // Aranan kolon array seçili değilse gizle.
-                    if (basım == false)
+                    if (bulundu == false)
                     {
                         dataGridView.Columns[Kolon].Visible = false;
                         dataGridView.Columns[Kolon].Width = dataGridView.Columns[Kolon].MinimumWidth;
@@ -324,11 +322,11 @@ namespace MiveNix
                     else
                     {
                         // array'da seçili ise ek ayarlar yap.
-                        string B = Düzen[dizi, 1];
-                        int E = Convert.ToInt32(Düzen[dizi, 2]);
+                        string Başlık = Düzen[dizi, 1];
+                        int Genişlik = Convert.ToInt32(Düzen[dizi, 2]);
                         dataGridView.Columns[Kolon].Visible = true;
-                        dataGridView.Columns[Kolon].HeaderText = B;
-                        dataGridView.Columns[Kolon].Width = E;
+                        dataGridView.Columns[Kolon].HeaderText = Başlık;
+                        dataGridView.Columns[Kolon].Width = Genişlik;
                         dataGridView.Columns[Kolon].DisplayIndex = dizi;
                     }
                 }
@@ -341,7 +339,7 @@ namespace MiveNix
             DataTable dataTable = Veritabanı(Sql);
             if (CodeÖzellik.DataTable_Tek(dataTable, false) != "false")
             {
-                foreach (DataRow dr in table.Rows)
+                foreach (DataRow dr in dataTable.Rows)
                 {
                     string value = dr[ValueMember].ToString();
                     string display = dr[DisplayMember].ToString();
@@ -422,8 +420,8 @@ namespace MiveNix
 
         public System.Windows.Forms.DataVisualization.Charting.Chart DB_Chart(string Sql, string Yazı, string Alan, string Başlık = "")
         {
-            System.Windows.Forms.DataVisualization.Charting.Chart Config = new System.Windows.Forms.DataVisualization.Charting.Chart();
-            Config.Dock = System.Windows.Forms.DockStyle.Fill;
+            System.Windows.Forms.DataVisualization.Charting.Chart Chart = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            Chart.Dock = System.Windows.Forms.DockStyle.Fill;
             System.Windows.Forms.DataVisualization.Charting.ChartArea Area = new System.Windows.Forms.DataVisualization.Charting.ChartArea()
             {
                 Name = "Area"
@@ -442,20 +440,20 @@ namespace MiveNix
                 Text = Başlık,
                 Font = new System.Drawing.Font("Microsoft Sans Serif", 10, System.Drawing.FontStyle.Bold)
             };
-            Config.ChartAreas.Add(Area);
-            Config.Series.Add(Series);
-            if (Başlık != "") Config.Titles.Add(title);
+            Chart.ChartAreas.Add(Area);
+            Chart.Series.Add(Series);
+            if (Başlık != "") Chart.Titles.Add(title);
             DataTable dataTable = Veritabanı(Sql);
             if (CodeÖzellik.DataTable_Tek(dataTable, false) != "false")
             {
-                foreach (DataRow dr in Veritabanı(Sql).Rows)
+                foreach (DataRow dr in dataTable.Rows)
                 {
                     string Yazım = dr[Yazı].ToString();
                     string Değer = dr[Alan].ToString();
-                    if (Değer != "") Config.Series["Series"].Points.AddXY(Yazım, CodeÖzellik.Double(Değer));
+                    if (Değer != "") Chart.Series["Series"].Points.AddXY(Yazım, CodeÖzellik.Double(Değer));
                 }
             }
-            return Config;
+            return Chart;
         }
         #endregion
     }
