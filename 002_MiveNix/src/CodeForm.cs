@@ -81,13 +81,10 @@ namespace MiveNix
 
             for (int i = 0; i < Nesne_Bilgi.GetLength(0); i++)
             {
-                string x = Nesne_Bilgi[i, 0];
-                string y = Nesne_Bilgi[i, 1];
-
                 Button = new Button
                 {
-                    Text = x,
-                    Name = y,
+                    Text = Nesne_Bilgi[i, 0],
+                    Name = Nesne_Bilgi[i, 1],
                     Size = new Size(50, 50),
                     Font = new Font("Microsoft Sans Serif", 25, FontStyle.Bold)
                 };
@@ -230,7 +227,7 @@ namespace MiveNix
 
         #region Değişkenler
 
-        Button Button_Two;
+        Button Button_Kaldır;
         string KategoriID;
 
         #endregion
@@ -261,11 +258,11 @@ namespace MiveNix
                 Text = "Hızlı Kategori Ekle",
                 Size = new Size(266, 43),
                 Font = new Font("Microsoft Sans Serif", 15, FontStyle.Bold),
-                Anchor = ((AnchorStyles.Bottom | AnchorStyles.Left)),
+                Anchor = AnchorStyles.Bottom | AnchorStyles.Left,
                 Location = new Point(0, 50)
             };
 
-            Button_Two = new Button
+            Button_Kaldır = new Button
             {
                 Text = "Hızlı Kategori Kaldır",
                 Size = new Size(266, 43),
@@ -274,7 +271,7 @@ namespace MiveNix
             };
 
             Button.Click += Button_HızlıKategori_Click;
-            Button_Two.Click += Button_HızlıKategori_Click;
+            Button_Kaldır.Click += Button_HızlıKategori_Click;
 
             ChildForm = new Form
             {
@@ -289,7 +286,7 @@ namespace MiveNix
 
             ChildForm.Controls.Add(TextBox);
             ChildForm.Controls.Add(Button);
-            ChildForm.Controls.Add(Button_Two);
+            ChildForm.Controls.Add(Button_Kaldır);
 
             ChildForm.Load += Form_HızlıKategori_Load;
             ChildForm.ShowDialog();
@@ -301,7 +298,7 @@ namespace MiveNix
             #region Form_HızlıKategori_Load
 
             // Removal needs an existing record, so it is disabled in add mode.
-            if (KategoriID == null) { Button_Two.Enabled = false; }
+            if (KategoriID == null) { Button_Kaldır.Enabled = false; }
             else
             {
                 DataTable DataTable_Listele = CodeDB.Veritabanı($"select * from tbl_hizlikategori where hizlikategorisil = 'N' and hizlikategoriid = '{Güvenli(KategoriID)}'");
@@ -311,10 +308,7 @@ namespace MiveNix
                 {
                     foreach (DataRow DataRow in DataTable_Listele.Rows)
                     {
-                        string hizlikategoriid = CodeÖzellik.Yazı(DataRow["hizlikategoriid"]);
-                        string hizlikategoriad = CodeÖzellik.Yazı(DataRow["hizlikategoriad"]);
-
-                        TextBox.Text = hizlikategoriad;
+                        TextBox.Text = CodeÖzellik.Yazı(DataRow["hizlikategoriad"]);
                     }
                 }
 
@@ -412,7 +406,7 @@ namespace MiveNix
                 Size = new System.Drawing.Size(217, 123),
                 Location = new Point(0, 34),
                 SizeMode = PictureBoxSizeMode.StretchImage,
-                Anchor = ((AnchorStyles)((AnchorStyles.Left | AnchorStyles.Right)))
+                Anchor = AnchorStyles.Left | AnchorStyles.Right
             };
 
             Button = new Button
@@ -420,11 +414,11 @@ namespace MiveNix
                 Text = "Hızlı Ürün Ekle",
                 Size = new Size(217, 43),
                 Font = new Font("Microsoft Sans Serif", 15, FontStyle.Bold),
-                Anchor = (((AnchorStyles.Bottom | AnchorStyles.Left))),
+                Anchor = AnchorStyles.Bottom | AnchorStyles.Left,
                 Location = new Point(0, 160)
             };
 
-            Button_Two = new Button
+            Button_Kaldır = new Button
             {
                 Text = "Hızlı Ürün Kaldır",
                 Size = new Size(233, 43),
@@ -433,7 +427,7 @@ namespace MiveNix
             };
 
             Button.Click += Button_HızlıKategoriÜrün_Click;
-            Button_Two.Click += Button_HızlıKategoriÜrün_Click;
+            Button_Kaldır.Click += Button_HızlıKategoriÜrün_Click;
             PictureBox.Click += PictureBox_Click;
 
             ChildForm = new Form
@@ -450,7 +444,7 @@ namespace MiveNix
             ChildForm.Controls.Add(ComboBox);
             ChildForm.Controls.Add(PictureBox);
             ChildForm.Controls.Add(Button);
-            ChildForm.Controls.Add(Button_Two);
+            ChildForm.Controls.Add(Button_Kaldır);
 
             ChildForm.Load += Form_HızlıKategoriÜrün_Load;
             ChildForm.ShowDialog();
@@ -464,7 +458,7 @@ namespace MiveNix
             // Products in category '1' are left out of the choices.
             CodeDB.DB_ComboBox(ComboBox, "select * from tbl_urun where urunkategoriid != '1' and urunsil = 'N'", "urunid", "urunad", "Ürün Seçiniz");
 
-            if (KategoriÜrünID == null) { Button_Two.Enabled = false; }
+            if (KategoriÜrünID == null) { Button_Kaldır.Enabled = false; }
             else
             {
                 // Preselects the product so an edit keeps it unless changed.
@@ -476,15 +470,13 @@ namespace MiveNix
                     {
                         Image = null;
 
-                        string hizlikategoriurunid = CodeÖzellik.Yazı(DataRow["hizlikategoriurunid"]);
-                        string hizliurunad = CodeÖzellik.Yazı(DataRow["hizliurunad"]);
                         var hizliurunresim = CodeÖzellik.Yazı(DataRow["hizliurunresim"]);
                         // The picture column holds Base64 text stored as bytes, so it is decoded
                         // as UTF-8 before being turned into an image.
                         if (hizliurunresim != "")
                         {
-                            var Byte = (byte[])DataRow["hizliurunresim"];
-                            Image = CodeTool.Base64ToImage(Encoding.UTF8.GetString(Byte));
+                            var Resim = (byte[])DataRow["hizliurunresim"];
+                            Image = CodeTool.Base64ToImage(Encoding.UTF8.GetString(Resim));
                         }
 
                         // Without a stored picture the placeholder image stays; a stored one is
@@ -520,9 +512,9 @@ namespace MiveNix
 
             // The chosen file is scaled to the picture box size, 217×123, before it is shown and
             // later stored.
-            Bitmap Bitmap1 = new Bitmap(OpenFileDialog.FileName);
-            Bitmap Bitmap = new Bitmap(Bitmap1, new Size(217, 123));
-            Bitmap1.Dispose();
+            Bitmap Seçilen = new Bitmap(OpenFileDialog.FileName);
+            Bitmap Bitmap = new Bitmap(Seçilen, new Size(217, 123));
+            Seçilen.Dispose();
 
             Image = Bitmap;
             PictureBox.Image = Image;
@@ -581,7 +573,7 @@ namespace MiveNix
         /// <summary>
         /// Hızlı Form Kodları.
         /// </summary>
-        public Button Form_Hızlı_Button(Button Button, string Durum, string Text, string Name, string Value, Size Boyut, Color Renk, Image ımage = null)
+        public Button Form_Hızlı_Button(Button Button, string Durum, string Text, string Name, string Value, Size Boyut, Color Renk, Image Resim = null)
         {
             #region Form_Hızlı_Button
 
@@ -594,7 +586,7 @@ namespace MiveNix
                 AccessibleName = Durum,
                 AccessibleDescription = Value,
                 BackColor = Renk,
-                BackgroundImage = ımage,
+                BackgroundImage = Resim,
                 ForeColor = Color.White,
                 FlatStyle = FlatStyle.Flat,
                 Margin = new Padding(0, 0, 0, 0)
@@ -833,7 +825,6 @@ namespace MiveNix
             #region Button_ÜrünAdet_Click
 
             Button Button = (Button)sender;
-            string Name = Button.Name;
             var İşlem = Button.AccessibleDescription;
             string SatışDetayID = Button.AccessibleName;
             var satisdurumurunadet = TextBox.Text;
@@ -866,7 +857,7 @@ namespace MiveNix
                     // e.g. total 90 for 3 items gives 30, and returning 2 records 60. A zero sold
                     // quantity would make this a division by zero.
                     double fiyat = CodeÖzellik.Double(satisdetayurungeneltutar) / CodeÖzellik.Double(satisdetayurunadet);
-                    double toplamfiyat = CodeÖzellik.Double(satisdurumurunadet) * CodeÖzellik.Double(fiyat);
+                    double toplamfiyat = CodeÖzellik.Double(satisdurumurunadet) * fiyat;
 
                     // Only exchange ("İade") rows are subtracted here, so the check counts what is
                     // still returnable after earlier returns; rows with other status values do not
@@ -874,7 +865,7 @@ namespace MiveNix
                     double gerçekadet = CodeÖzellik.Double(satisdetayurunadet) - CodeÖzellik.Double(iadeadet);
                     // Asking for more than remains shows how many are still allowed and writes
                     // nothing; the dialog stays open so the quantity can be corrected.
-                    if (gerçekadet < CodeÖzellik.Double(satisdurumurunadet)) { CodeTool.Uyarı($"{gerçekadet.ToString()} Adet Ürün " + İşlem + " Yapabilirsiniz !", "Uyarı", 0); }
+                    if (gerçekadet < CodeÖzellik.Double(satisdurumurunadet)) { CodeTool.Uyarı($"{gerçekadet} Adet Ürün " + İşlem + " Yapabilirsiniz !", "Uyarı", 0); }
                     else
                     {
                         // The insert's result is read as a single value, and "false" is treated as
@@ -978,7 +969,6 @@ namespace MiveNix
             #region Button_İadeFiyat_Click
 
             Button Button = (Button)sender;
-            string Name = Button.Name;
             string SatışDetayID = Button.AccessibleName;
             // The entered price is passed through the number formatter first; an empty result
             // blocks the update.
