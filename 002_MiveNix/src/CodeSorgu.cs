@@ -91,9 +91,8 @@ namespace MiveNix
                 foreach (string DB_File in CodeTool.Assembly_File(Assembly.GetExecutingAssembly().GetName().Name + ".DB_File", "xml"))
                 {
                     XmlDocument document = new XmlDocument();
-                    Assembly assembly = Assembly.GetExecutingAssembly();
-                    Stream text = assembly.GetManifestResourceStream(Assembly.GetExecutingAssembly().GetName().Name + ".DB_File." + DB_File + ".xml");
-                    StreamReader dosya = new StreamReader(text);
+                    Stream Akış = Assembly.GetExecutingAssembly().GetManifestResourceStream(Assembly.GetExecutingAssembly().GetName().Name + ".DB_File." + DB_File + ".xml");
+                    StreamReader dosya = new StreamReader(Akış);
                     document.Load(dosya);
 
                     XmlNodeList columnList = document.GetElementsByTagName("column");
@@ -109,9 +108,7 @@ namespace MiveNix
                         string _default = columnList[i]["default"].InnerText;
                         string extra = columnList[i]["extra"].InnerText;
 
-                        if (_default == "")
-                            _default = "";
-                        else
+                        if (_default != "")
                             _default = "DEFAULT '" + _default + "'";
 
 
@@ -186,14 +183,14 @@ namespace MiveNix
             {
                 if (Tablo == "tbl_ayarprogram")
                 {
-                    String Kontrol = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select count(*) from tbl_ayarprogram"), false);
+                    string Kontrol = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select count(*) from tbl_ayarprogram"), false);
                     if (Kontrol == "0")
                         CodeDB.Veritabanı("insert into tbl_ayarprogram (stokkontroluyari) value('true')");
                 }
 
                 if (Tablo == "tbl_personel")
                 {
-                    String Kontrol = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select count(*) from tbl_personel"), false);
+                    string Kontrol = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select count(*) from tbl_personel"), false);
                     if (Kontrol == "0")
                         CodeDB.Veritabanı("insert into tbl_personel (personelyetki,personelad,personelsifre) value('Yönetici','SiparişMatik','1234')");
                 }
@@ -270,7 +267,7 @@ namespace MiveNix
 
                 if (Tablo == "tbl_odemetipi")
                 {
-                    String Kontrol = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select count(*) from tbl_odemetipi"), false);
+                    string Kontrol = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select count(*) from tbl_odemetipi"), false);
                     if (Kontrol == "0")
                     {
                         CodeDB.Veritabanı("insert into tbl_odemetipi (odemead) value('Nakit')");
@@ -555,7 +552,7 @@ namespace MiveNix
 
         public bool Disk_Status(bool Uyarı = false)
         {
-            bool dinamikDurum = false;
+            bool Durum = false;
 
             string Disk = CodeTool.Registry("YedekDisk", null, false, "ZalreTixSatıs");
             if (Disk == "null") Disk = "-1";
@@ -575,21 +572,21 @@ namespace MiveNix
                     if (Uyarı) CodeTool.Uyarı("Diskte Boş Yer Yok ! Yedekleme Yapılamaz.", "Uyarı", 0);
                 }
                 else
-                    dinamikDurum = true;
+                    Durum = true;
             }
             else
             {
                 if (Uyarı) CodeTool.Uyarı("Yedekleme Ayarları Yapılmamış !\n\nLütfen Ayarlar / Sistem Ayar / Yedekleme Ayarları\n\nKısmından Yedekleme Diski Seçiniz !", "Uyarı", 0);
             }
 
-            return dinamikDurum;
+            return Durum;
         }
 
-        public void ImageList(ImageList ımageList, Image Resim, string ResimAd, Size size)
+        public void ImageList(ImageList imageList, Image Resim, string ResimAd, Size size)
         {
-            ımageList.Images.Add(ResimAd, Resim);
-            ımageList.ColorDepth = ColorDepth.Depth32Bit;
-            ımageList.ImageSize = size;
+            imageList.Images.Add(ResimAd, Resim);
+            imageList.ColorDepth = ColorDepth.Depth32Bit;
+            imageList.ImageSize = size;
         }
 
         public string[,] Firma(string UyeID)
@@ -610,10 +607,10 @@ namespace MiveNix
                 {
                     JObject dataObj = (JObject)token;
 
-                    string departmanNo = (string)dataObj["firmaid"];
+                    string firmaID = (string)dataObj["firmaid"];
                     string firmaAd = (string)dataObj["adi"];
 
-                    Dizi[Sayı, 0] = departmanNo;
+                    Dizi[Sayı, 0] = firmaID;
                     Dizi[Sayı, 1] = firmaAd;
 
 
@@ -626,12 +623,12 @@ namespace MiveNix
 
         public string ProgramAyar(string Alan)
         {
-            string _Sonuç = CodeTool.Registry(Alan, null, false, "ZalreTixSatıs");
+            string Sonuç = CodeTool.Registry(Alan, null, false, "ZalreTixSatıs");
 
-            if (_Sonuç == "null")
-                _Sonuç = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select " + Alan + " from tbl_ayarprogram"), false);
+            if (Sonuç == "null")
+                Sonuç = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select " + Alan + " from tbl_ayarprogram"), false);
 
-            return _Sonuç;
+            return Sonuç;
         }
 
         public CheckBox CheckBox(CheckBox checkBox, string Alan, bool Göster = true)
@@ -1046,7 +1043,7 @@ namespace MiveNix
 
         public bool İnternet_Status(bool Uyarı = false)
         {
-            bool dinamikDurum = false;
+            bool Durum = false;
 
             string API = CodeTool.ApiURL;
 
@@ -1060,17 +1057,17 @@ namespace MiveNix
                 int timeout = 1000;
                 PingOptions pingOptions = new PingOptions();
                 PingReply reply = myPing.Send(host, timeout, buffer, pingOptions);
-                dinamikDurum = (reply.Status == IPStatus.Success);
+                Durum = (reply.Status == IPStatus.Success);
 
-                if (Uyarı && !dinamikDurum) CodeTool.Uyarı("Sunucya Bağlantı Kuramıyor\n\nURL : " + API, "Uyarı", 0);
+                if (Uyarı && !Durum) CodeTool.Uyarı("Sunucya Bağlantı Kuramıyor\n\nURL : " + API, "Uyarı", 0);
 
-                return dinamikDurum;
+                return Durum;
             }
             catch (Exception)
             {
                 if (Uyarı) CodeTool.Uyarı("Sunucya Bağlantı Kuramıyor\n\nURL : " + API, "Uyarı", 0);
 
-                return dinamikDurum;
+                return Durum;
             }
         }
 
@@ -1112,13 +1109,11 @@ namespace MiveNix
                     string Yazıcı_Kopya = CodeÖzellik.Yazı(Satır["yazikopya"], false);
                     string Yazıcı_Biçim = CodeÖzellik.Yazı(Satır["yazibicim"], false);
 
-                    for (int Kopya = Convert.ToInt32(Satır["yaziboyut"]), Sayı = 0; Sayı < Convert.ToInt32(Yazıcı_Kopya); Sayı++)
+                    for (int Boyut = Convert.ToInt32(Satır["yaziboyut"]), Sayı = 0; Sayı < Convert.ToInt32(Yazıcı_Kopya); Sayı++)
                     {
-                        PrintController printController = new StandardPrintController();
-                        PrintDocument printdoc = new PrintDocument { DocumentName = "SiparişMatikSatış", PrintController = printController };
-                        System.Windows.Forms.PrintDialog printdlg = new System.Windows.Forms.PrintDialog { Document = printdoc, AllowSelection = true, AllowSomePages = true };
-                        
-                        Yazdır_Biçim(Yazıcı_Biçim, Kopya);
+                        PrintDocument printdoc = new PrintDocument { DocumentName = "SiparişMatikSatış", PrintController = new StandardPrintController() };
+
+                        Yazdır_Biçim(Yazıcı_Biçim, Boyut);
 
                         printdoc.PrintPage += new PrintPageEventHandler((sender, e) =>
                         {
@@ -1132,7 +1127,7 @@ namespace MiveNix
                             }
                         });
 
-                        printdlg.PrinterSettings.PrinterName = Yazıcı_Isim;
+                        printdoc.PrinterSettings.PrinterName = Yazıcı_Isim;
 
                         if (YazıcıTür == "Etiket")
                             printdoc.PrinterSettings.Copies = Convert.ToInt16(Değerİki);
@@ -1493,11 +1488,11 @@ namespace MiveNix
                 YazıSolBoşluk = 10;
 
                 string firmaad = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select firmaad from tbl_ayar"), false);
-                int NoktaSay = firmaad.Length;
+                int AdUzunluk = firmaad.Length;
 
-                if (!(firmaad.IndexOf(" ") == -1)) NoktaSay = firmaad.IndexOf(" ");
+                if (!(firmaad.IndexOf(" ") == -1)) AdUzunluk = firmaad.IndexOf(" ");
 
-                firmaad = firmaad.Substring(0, NoktaSay);
+                firmaad = firmaad.Substring(0, AdUzunluk);
 
                 Yazdır_Yazı(e, firmaad, 16, "Sol");
 
@@ -1538,11 +1533,11 @@ namespace MiveNix
                 YazıSolBoşluk = 10;
 
                 string firmaad = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select firmaad from tbl_ayar"), false);
-                int NoktaSay = firmaad.Length;
+                int AdUzunluk = firmaad.Length;
 
-                if (!(firmaad.IndexOf(" ") == -1)) NoktaSay = firmaad.IndexOf(" ");
+                if (!(firmaad.IndexOf(" ") == -1)) AdUzunluk = firmaad.IndexOf(" ");
 
-                firmaad = firmaad.Substring(0, NoktaSay);
+                firmaad = firmaad.Substring(0, AdUzunluk);
 
                 Yazdır_Yazı(e, firmaad, 16, "Sol");
 
@@ -1681,16 +1676,16 @@ namespace MiveNix
                             Yazdır_Çizgi(e, 1, true);
                             Yazdır_Yazı(e, satisodemead, 11, "Sol", 10, true); Yazdır_Yazı(e, satisgeneltutar + " TL", 11, "Sağ");
 
-                            int dotIndex = satisgeneltutar.IndexOf(",");
+                            int virgülSıra = satisgeneltutar.IndexOf(",");
 
-                            if (dotIndex == -1)
+                            if (virgülSıra == -1)
                             {
                                 satisgeneltutar += "00";
                             }
                             else
                             {
-                                string lira = satisgeneltutar.Substring(0, dotIndex);
-                                string kuruş = satisgeneltutar.Substring(dotIndex + 1);
+                                string lira = satisgeneltutar.Substring(0, virgülSıra);
+                                string kuruş = satisgeneltutar.Substring(virgülSıra + 1);
 
                                 int hanesay = kuruş.Length;
                                 if (hanesay == 1) kuruş += "0";
@@ -1700,15 +1695,15 @@ namespace MiveNix
 
                             satisgeneltutar = satisgeneltutar.Replace(",", "").PadLeft(6, '0');
 
-                            string ikarir = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select iadebarkoducikar from tbl_ayarprogram"), false);
-                            if (ikarir == "true")
+                            string iadebarkoducikar = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select iadebarkoducikar from tbl_ayarprogram"), false);
+                            if (iadebarkoducikar == "true")
                             {
                                 e.Graphics.DrawImage(Barkod("0000000" + satisgeneltutar, false, 50), YazıSolBoşluk + 20, YazıBoşluk = YazıBoşluk + (5 - YazıBarkod), 111, 70);
                                 YazıBoşluk = YazıBoşluk + 80;
                             }
 
-                            string mkarir = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select marketbarkoducikar from tbl_ayarprogram"), false);
-                            if (mkarir == "true")
+                            string marketbarkoducikar = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select marketbarkoducikar from tbl_ayarprogram"), false);
+                            if (marketbarkoducikar == "true")
                             {
                                 e.Graphics.DrawImage(Barkod("9999999999" + satisgeneltutar, false, 50), YazıSolBoşluk + 20, YazıBoşluk = YazıBoşluk + (5 - YazıBarkod), 111, 70);
                                 YazıBoşluk = YazıBoşluk + 80;
