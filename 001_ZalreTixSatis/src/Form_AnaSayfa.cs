@@ -86,7 +86,7 @@ namespace ZalreTixSatis
         {
             Anasayfa_Bilgi();
 
-            if (CodePos.Hugin_Status(false)) button_StatusPos.BackColor = Color.LawnGreen;
+            if (CodePos.Bağlan(false)) button_StatusPos.BackColor = Color.LawnGreen;
             if (CodeSorgu.Disk_Status(false)) button_StatusYedekleme.BackColor = Color.LawnGreen;
             if (CodeSorgu.İnternet_Status(false)) button_Statusİnternet.BackColor = Color.LawnGreen;
         }
@@ -249,7 +249,7 @@ namespace ZalreTixSatis
         /// </summary>
         private void timer_YenileDK_Tick(object sender, EventArgs e)
         {
-            if (CodePos.Hugin_Status(false)) button_StatusPos.BackColor = Color.LawnGreen;
+            if (CodePos.Bağlan(false)) button_StatusPos.BackColor = Color.LawnGreen;
             if (CodeSorgu.Disk_Status(false)) button_StatusYedekleme.BackColor = Color.LawnGreen;
             if (CodeSorgu.İnternet_Status(false)) button_Statusİnternet.BackColor = Color.LawnGreen;
         }
@@ -422,7 +422,7 @@ namespace ZalreTixSatis
 
         private void button_StatusPos_Click(object sender, EventArgs e)
         {
-            if (CodePos.Hugin_Status(true)) button_StatusPos.BackColor = Color.LawnGreen;
+            if (CodePos.Bağlan(true)) button_StatusPos.BackColor = Color.LawnGreen;
         }
 
         private void button_StatusYedekleme_Click(object sender, EventArgs e)

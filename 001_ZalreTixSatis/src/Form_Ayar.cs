@@ -263,7 +263,7 @@ namespace ZalreTixSatis
         private void button_PosKontrol_Click(object sender, EventArgs e)
         {
             Sistem_Kaydet();
-            CodePos.Hugin_Status(true);
+            CodePos.Bağlan(true);
         }
 
         void Sistem_Kaydet()

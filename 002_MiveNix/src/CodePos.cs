@@ -53,11 +53,6 @@ namespace MiveNix
             return Durum;
         }
 
-        public bool Hugin_Status(bool Uyarı = false)
-        {
-            return Bağlan(Uyarı);
-        }
-
         /// <summary>
         /// Sends the sale's lines, payment and total as a fiscal receipt and returns the number
         /// the register gives; null when the register is off or unreachable.
