@@ -27,11 +27,11 @@ namespace ZalreTixSatis
         {
             CodeDB.Array_ComboBox(comboBox_Sunucu_ProgramTür, CodeTool.ProgramTür, "Seçiniz");
             Giriş_İşlem();
-            string KullanıcıMail = CodeTool.Registry("KullanıcıTelefon", null, false, "ZalreTixSatıs");
+            string KullanıcıTelefon = CodeTool.Registry("KullanıcıTelefon", null, false, "ZalreTixSatıs");
             string KullanıcıŞifre = CodeTool.Registry("KullanıcıŞifre", null, false, "ZalreTixSatıs");
-            textBox_KullanıcıTelefon.Text = KullanıcıMail;
+            textBox_KullanıcıTelefon.Text = KullanıcıTelefon;
             textBox_KullanıcıŞifre.Text = KullanıcıŞifre;
-            if (KullanıcıMail != "") textBox_KullanıcıTelefon.Enabled = false;
+            if (KullanıcıTelefon != "") textBox_KullanıcıTelefon.Enabled = false;
             if (KullanıcıŞifre != "") textBox_KullanıcıŞifre.Enabled = false;
         }
 
@@ -81,12 +81,12 @@ namespace ZalreTixSatis
                 ListView.LargeImageList = ImageList;
                 CodeDB.Array_ListView(ListView, Firma, "Firma");
                 CodeForm.Form_Firma(ListView);
-                string FirmaID2 = CodeForm.FirmaID;
-                string FirmaAD2 = CodeForm.FirmaAD;
-                if (FirmaID2 != null)
+                string SeçilenFirmaID = CodeForm.FirmaID;
+                string SeçilenFirmaAD = CodeForm.FirmaAD;
+                if (SeçilenFirmaID != null)
                 {
-                    CodeTool.Uyarı("Seçtiğiniz Firma : " + FirmaAD2, "Uyarı", 0);
-                    CodeTool.Registry("FirmaID", FirmaID2, false, "ZalreTixSatıs");
+                    CodeTool.Uyarı("Seçtiğiniz Firma : " + SeçilenFirmaAD, "Uyarı", 0);
+                    CodeTool.Registry("FirmaID", SeçilenFirmaID, false, "ZalreTixSatıs");
                     Giriş_İşlem("Giriş");
                 }
             }
@@ -133,13 +133,13 @@ namespace ZalreTixSatis
             string KullanıcıTelefon = textBox_KullanıcıTelefon.Text;
             string KullanıcıŞifre = textBox_KullanıcıŞifre.Text;
 
-            string ISON = CodeTool.Json_Object("KullanıcıTelefon", KullanıcıTelefon, "");
-            ISON = CodeTool.Json_Object("KullanıcıŞifre", KullanıcıŞifre, ISON);
-            string GirişSonuc = CodeTool.WebClient(CodeTool.ApiURL, "SiparişMatik_Giriş", "", ISON);
-            if (GirişSonuc != "")
+            string Json = CodeTool.Json_Object("KullanıcıTelefon", KullanıcıTelefon, "");
+            Json = CodeTool.Json_Object("KullanıcıŞifre", KullanıcıŞifre, Json);
+            string GirişSonuç = CodeTool.WebClient(CodeTool.ApiURL, "SiparişMatik_Giriş", "", Json);
+            if (GirişSonuç != "")
             {
-                string uyeid = CodeTool.JParse(GirişSonuc, "uyeid");
-                string firmaid = CodeTool.JParse(GirişSonuc, "firmaid");
+                string uyeid = CodeTool.JParse(GirişSonuç, "uyeid");
+                string firmaid = CodeTool.JParse(GirişSonuç, "firmaid");
 
                 if (uyeid == "null") CodeTool.Uyarı("Bu Numaraya Kayıtlı İşletme Üyesi Bulunamadı !", "Uyarı", 0);
                 else if (uyeid == "false") CodeTool.Uyarı("Bu Numaraya Ait Şifreniz Yanlış !", "Uyarı", 0);

@@ -26,11 +26,11 @@ namespace ZalreTixSatis
             else if (FirmaAd == "") CodeTool.Uyarı("Lütfen Firma Adı Yazınız !", "Uyarı", 0);
             else
             {
-                string ISON = CodeTool.Json_Object("AdSoyad", AdSoyad, "");
-                ISON = CodeTool.Json_Object("KullanıcıTelefon", Telefon, ISON);
-                ISON = CodeTool.Json_Object("KullanıcıŞifre", Şifre, ISON);
-                ISON = CodeTool.Json_Object("FirmaAd", FirmaAd, ISON);
-                string KayıtSonuç = CodeTool.WebClient(CodeTool.ApiURL, "SiparişMatik_Kayıt", "", ISON);
+                string Json = CodeTool.Json_Object("AdSoyad", AdSoyad, "");
+                Json = CodeTool.Json_Object("KullanıcıTelefon", Telefon, Json);
+                Json = CodeTool.Json_Object("KullanıcıŞifre", Şifre, Json);
+                Json = CodeTool.Json_Object("FirmaAd", FirmaAd, Json);
+                string KayıtSonuç = CodeTool.WebClient(CodeTool.ApiURL, "SiparişMatik_Kayıt", "", Json);
 
                 if (KayıtSonuç == null) CodeTool.Uyarı("Sunucuya Ulaşılamıyor !", "Uyarı", 0);
                 else if (CodeTool.JParse(KayıtSonuç, "uyeid") == "false") CodeTool.Uyarı(CodeTool.JParse(KayıtSonuç, "mesaj"), "Uyarı", 0);
