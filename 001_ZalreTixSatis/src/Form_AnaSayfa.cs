@@ -185,11 +185,11 @@ namespace ZalreTixSatis
 
             if (Şifre != null)
             {
-                DataTable dr = CodeDB.Veritabanı("select * from tbl_personel where personelsifre = '" + SqlMetin(Şifre) + "' and personelsil = 'N'");
+                DataTable Personeller = CodeDB.Veritabanı("select * from tbl_personel where personelsifre = '" + SqlMetin(Şifre) + "' and personelsil = 'N'");
 
                 // DataTable_Tek returns "false" when no row is found. The same check is used for
                 // the incoming-order and barcode lookups.
-                if (MiveNix.CodeÖzellik.DataTable_Tek(dr, false) == "false")
+                if (MiveNix.CodeÖzellik.DataTable_Tek(Personeller, false) == "false")
                 {
                     CodeTool.Uyarı("Şifreye Ait Personel Bulunamadı !", "Uyarı", 0);
                 }
@@ -198,7 +198,7 @@ namespace ZalreTixSatis
                     // If several active staff share one password, each one is greeted and the last
                     // one's id is the one stored. Screen fields update on the next one-second
                     // tick.
-                    foreach (DataRow satır in dr.Rows)
+                    foreach (DataRow satır in Personeller.Rows)
                     {
                         String PersonelID = satır["personelid"].ToString();
                         String PersonelAd = satır["personelad"].ToString();
@@ -223,8 +223,8 @@ namespace ZalreTixSatis
 
         private void button_Çıkış_Click(object sender, EventArgs e)
         {
-            Boolean bl = CodeTool.Soru("Çıkış Yapmak İstiyor Musunuz ?", "Soru");
-            if (bl) Environment.Exit(0);
+            bool Cevap = CodeTool.Soru("Çıkış Yapmak İstiyor Musunuz ?", "Soru");
+            if (Cevap) Environment.Exit(0);
         }
 
         /// <summary>
@@ -260,7 +260,7 @@ namespace ZalreTixSatis
 
             String QQ = "";
             String YY = "";
-            String DD = "";
+            String Numara = "";
             String MM = "";
 
             CID = Form_AnaSayfa.CidData();
@@ -273,23 +273,23 @@ namespace ZalreTixSatis
                 String[] CIDNO = CID.Split(',');
                 QQ = CIDNO[0];
                 YY = CIDNO[1];
-                DD = CIDNO[2];
+                Numara = CIDNO[2];
                 MM = CIDNO[3];
 
-                String NumberOut = MiveNix.CodeÖzellik.Telefon(DD);
+                String Telefon = MiveNix.CodeÖzellik.Telefon(Numara);
 
-                String InsertGS = MiveNix.CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("insert into tbl_gelensiparis (gelentelefon,gelensiparistarih) value ('" + SqlMetin(NumberOut) + "',now())"), false);
+                CodeDB.Veritabanı("insert into tbl_gelensiparis (gelentelefon,gelensiparistarih) value ('" + SqlMetin(Telefon) + "',now())");
             }
         }
 
         void GelenSipariş()
         {
-            String GSID = MiveNix.CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select gelensiparisid from tbl_gelensiparis where gelensiparisdurum = 'BEKLEMEDE'"), false);
+            String GelenSiparişID = MiveNix.CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select gelensiparisid from tbl_gelensiparis where gelensiparisdurum = 'BEKLEMEDE'"), false);
 
-            if (GSID != "false")
+            if (GelenSiparişID != "false")
             {
                 Form_Telefon f = new Form_Telefon();
-                f.gelensiparisid = GSID;
+                f.gelensiparisid = GelenSiparişID;
 
                 CodeTool.Form_Başlat(f);
             }
@@ -297,7 +297,7 @@ namespace ZalreTixSatis
 
         void YetkiKontrol(Form Form)
         {
-            Boolean bl = false;
+            bool Yetkili = false;
 
             String PersonelID = CodeTool.Registry("Personel", null, false);
             // The role is read again on every call, so a staff switch made through the registry
@@ -306,13 +306,13 @@ namespace ZalreTixSatis
 
             String[] KasiyerFormYetki = { "Form_Satış", "Form_Rapor" };
 
-            if (Yetki == "Yönetici") bl = true;
+            if (Yetki == "Yönetici") Yetkili = true;
 
             // Cashiers are checked against Form.Name, not the form's type. Renaming a form's Name
             // removes cashier access. Any other role, or no matching staff row, is refused.
-            if (Yetki == "Kasiyer" && Array.IndexOf(KasiyerFormYetki, Form.Name) != -1) bl = true;
+            if (Yetki == "Kasiyer" && Array.IndexOf(KasiyerFormYetki, Form.Name) != -1) Yetkili = true;
 
-            if (bl) CodeTool.Form_Başlat(Form);
+            if (Yetkili) CodeTool.Form_Başlat(Form);
             else CodeTool.Uyarı("Yetkiniz Bulunmuyor !", "Uyarı", 0);
         }
 
