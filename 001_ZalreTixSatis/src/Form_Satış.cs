@@ -166,7 +166,6 @@ namespace ZalreTixSatis
             {
                 //Ürün
                 flowLayoutPanel_HızlıÜrün.Controls.Clear();
-                int Width = flowLayoutPanel_HızlıÜrün.Width;
 
                 Button button_Ürün_Yeni = new Button();
 
@@ -423,10 +422,10 @@ namespace ZalreTixSatis
                 foreach (string Detay in CodeSorgu.Dizi_Array(SatışDetayID, ',')) //Döngüye sokuyoruz
                 {
                     //İade Fiyatını Kaydetmesin
-                    double ŞeckliÜrünAdet = this.ÜrünAdet;
-                    string ŞeckliGirilenİndirim = this.Girilenİndirim;
-                    string ŞeckliÖdemeİndirim = this.Ödemeİndirim;
-                    string ŞeckliÖdemeKomisyon = this.ÖdemeKomisyon;
+                    double EskiÜrünAdet = this.ÜrünAdet;
+                    string EskiGirilenİndirim = this.Girilenİndirim;
+                    string EskiÖdemeİndirim = this.Ödemeİndirim;
+                    string EskiÖdemeKomisyon = this.ÖdemeKomisyon;
 
                     SatışDetayID = Detay;
                     ÜrünID = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select satisdetayurunid from tbl_satisdetay where satisdetayid = '" + Detay + "'"), false);
@@ -440,10 +439,10 @@ namespace ZalreTixSatis
 
                     Satış_Kaydet_Detay();
 
-                    this.ÜrünAdet = ŞeckliÜrünAdet;
-                    this.Girilenİndirim = ŞeckliGirilenİndirim;
-                    this.Ödemeİndirim = ŞeckliÖdemeİndirim;
-                    this.ÖdemeKomisyon = ŞeckliÖdemeKomisyon;
+                    this.ÜrünAdet = EskiÜrünAdet;
+                    this.Girilenİndirim = EskiGirilenİndirim;
+                    this.Ödemeİndirim = EskiÖdemeİndirim;
+                    this.ÖdemeKomisyon = EskiÖdemeKomisyon;
                     Ürünİade = "N";
                 }
             }
@@ -495,14 +494,14 @@ namespace ZalreTixSatis
 
                     if (ÜrünKategorisi != "")
                     {
-                        string Categoriİndirim = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select kategoriindirim from tbl_urunkategori where kategoriid = '" + ÜrünKategorisi + "'"), false);
-                        string Categorikomisyon = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select kategorikomisyon from tbl_urunkategori where kategoriid = '" + ÜrünKategorisi + "'"), false);
+                        string Kategoriİndirim = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select kategoriindirim from tbl_urunkategori where kategoriid = '" + ÜrünKategorisi + "'"), false);
+                        string KategoriKomisyon = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select kategorikomisyon from tbl_urunkategori where kategoriid = '" + ÜrünKategorisi + "'"), false);
 
                         //İndirim
-                        if (Categoriİndirim != "0") Ürünİndirimi = Categoriİndirim;
+                        if (Kategoriİndirim != "0") Ürünİndirimi = Kategoriİndirim;
 
                         //Komisyon
-                        if (Categorikomisyon != "0") ÜrünKomisyon = Categorikomisyon;
+                        if (KategoriKomisyon != "0") ÜrünKomisyon = KategoriKomisyon;
                     }
 
                     //İade ise İndirim ve Komisyonu Sıfırla BaŞa Dön Fiyatı
@@ -523,10 +522,10 @@ namespace ZalreTixSatis
                     string satisdetayurunindirim = CodeÖzellik.Yazı(CodeSorgu.Hesap(ÜrünFiyatı, Ürünİndirimi, null, true), true);
 
                     //Ürün Komisyon
-                    string satisdetayurunkomisyon = CodeÖzellik.Yazı(CodeSorgu.Hesap(ÜrünFiyatı, null, ÜrünKomisyon, true), true); ;
+                    string satisdetayurunkomisyon = CodeÖzellik.Yazı(CodeSorgu.Hesap(ÜrünFiyatı, null, ÜrünKomisyon, true), true);
 
                     //Ürün Satış Fiyatı
-                    string satisdetayurunsatisfiyat = CodeÖzellik.Yazı(CodeSorgu.Hesap(ÜrünFiyatı, Ürünİndirimi, ÜrünKomisyon, false), true); ;
+                    string satisdetayurunsatisfiyat = CodeÖzellik.Yazı(CodeSorgu.Hesap(ÜrünFiyatı, Ürünİndirimi, ÜrünKomisyon, false), true);
 
                     //Ürün Komisyon Fiyatı
                     string satisdetayurunodemekomisyon = CodeÖzellik.Yazı(CodeSorgu.Hesap(satisdetayurunsatisfiyat, null, ÖdemeKomisyon, true), true);
@@ -699,11 +698,11 @@ namespace ZalreTixSatis
 
                         if (Barkod.Length == 17) // Terazili Barkod : Kişi Adı Kg TL (2131232140000925331)
                         {
-                            string Barkod1 = Barkod.Substring(0, 12);
-                            string Barkod2 = Barkod.Substring(12, 2);
-                            string Barkod3 = Barkod.Substring(14);
-                            ÜrünID = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select * from tbl_urun where urunsil = 'N' and urunbarkod = '" + SQL_Yazı(Barkod1) + "'"), false);
-                            ÜrünAdet = Convert.ToDouble(Barkod2 + "," + Barkod3);
+                            string ÜrünBarkod = Barkod.Substring(0, 12);
+                            string KgTam = Barkod.Substring(12, 2);
+                            string KgOndalık = Barkod.Substring(14);
+                            ÜrünID = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select * from tbl_urun where urunsil = 'N' and urunbarkod = '" + SQL_Yazı(ÜrünBarkod) + "'"), false);
+                            ÜrünAdet = Convert.ToDouble(KgTam + "," + KgOndalık);
                             BarkodAdet = true;
                             if (ÜrünID == "false") CodeTool.Uyarı("Ürün Sistemde Bulunamadı !", "Ürün", 1000);
                             else Satış_Kaydet();
@@ -711,11 +710,11 @@ namespace ZalreTixSatis
 
                         else if (Barkod.Length >= 7) //İç Barkod
                         {
-                            string Barkod1 = Barkod.Substring(0, 7);
-                            if (Barkod1 == "0000000") ÜrünAdet = Convert.ToDouble(Barkod.Substring(7, 4) + "," + Barkod.Substring(11));
+                            string ÜrünBarkod = Barkod.Substring(0, 7);
+                            if (ÜrünBarkod == "0000000") ÜrünAdet = Convert.ToDouble(Barkod.Substring(7, 4) + "," + Barkod.Substring(11));
                             else ÜrünAdet = Convert.ToDouble(Barkod.Substring(7, 2) + "," + Barkod.Substring(9));
                             BarkodAdet = true;
-                            ÜrünID = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select * from tbl_urun where urunsil = 'N' and urunbarkod = '" + SQL_Yazı(Barkod1) + "'"), false);
+                            ÜrünID = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select * from tbl_urun where urunsil = 'N' and urunbarkod = '" + SQL_Yazı(ÜrünBarkod) + "'"), false);
                             if (ÜrünID == "false") CodeTool.Uyarı("Ürün Sistemde Bulunamadı !", "Ürün", 1000);
                             else Satış_Kaydet();
                         }
@@ -902,21 +901,21 @@ namespace ZalreTixSatis
                 string İndirimSatışYazı = CodeÖzellik.Yazı(CodeSorgu.Hesap(ÜrünGenelTutar, İndirimSatış, null, true), true);
 
                 //Satış Genel Tutar Yap
-                SatışGenelTutar = CodeÖzellik.Yazı(CodeSorgu.Hesap(ÜrünGenelTutar, İndirimSatış, "", false), true); ;
+                SatışGenelTutar = CodeÖzellik.Yazı(CodeSorgu.Hesap(ÜrünGenelTutar, İndirimSatış, "", false), true);
 
                 //Ödenen
-                string Ödenen = CodeÖzellik.Yazı(textBox_HesapÖdenen.Text, true); ;
+                string Ödenen = CodeÖzellik.Yazı(textBox_HesapÖdenen.Text, true);
 
                 //Para Üstü
-                string ParaÜstü = CodeÖzellik.Yazı(textBox_HesapParaÜstü.Text, true); ;
+                string ParaÜstü = CodeÖzellik.Yazı(textBox_HesapParaÜstü.Text, true);
 
                 //Ürün Satış İşlem Gönder
-                string Satıış = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("update tbl_satis set satisodemeid = '" + SQL_Yazı(ÖdemeID) + "',satisodemead = '" + SQL_Yazı(ÖdemeAd) + "',satiskomisyon = '" + SatışÖdemeKomisyon + "',satiskomisyonyazi = '" + SQL_Yazı(ÖdemeKomisyon) + "',satisindirim = '" + SatışÖdemeİndirim + "',satisindirimyazi = '" + SQL_Yazı(Ödemeİndirim) + "',satisodemetutar = '" + SatışOdeme + "', satisödenen = '" + SQL_Yazı(Ödenen) + "',satisparaustu = '" + SQL_Yazı(ParaÜstü) + "',satissiparistutar = '" + SQL_Yazı(SatışTutarı) + "',satisürünindirim = '" + SQL_Yazı(SatışÜrünİndirim) + "',satistutar = '" + SQL_Yazı(ÜrünTutar) + "',satisgirilenindirim = '" + İndirimSatışYazı + "',satisgirilenindirimyazi = '" + SQL_Yazı(İndirimSatış) + "',satisgeneltutar = '" + SatışGenelTutar + "',satisiadetutar = '" + SQL_Yazı(IadeTutar) + "',satisdurum = 'Onay',satisonayzaman = now(),satisonaypersonelid = '" + SQL_Yazı(Form_AnaSayfa.Personel) + "',satisonaypersonelad = '" + SQL_Yazı(Form_AnaSayfa.PersonelAd) + "' where satisid = '" + SQL_Yazı(SatışID) + "'"), false);
+                string Satış = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("update tbl_satis set satisodemeid = '" + SQL_Yazı(ÖdemeID) + "',satisodemead = '" + SQL_Yazı(ÖdemeAd) + "',satiskomisyon = '" + SatışÖdemeKomisyon + "',satiskomisyonyazi = '" + SQL_Yazı(ÖdemeKomisyon) + "',satisindirim = '" + SatışÖdemeİndirim + "',satisindirimyazi = '" + SQL_Yazı(Ödemeİndirim) + "',satisodemetutar = '" + SatışOdeme + "', satisödenen = '" + SQL_Yazı(Ödenen) + "',satisparaustu = '" + SQL_Yazı(ParaÜstü) + "',satissiparistutar = '" + SQL_Yazı(SatışTutarı) + "',satisürünindirim = '" + SQL_Yazı(SatışÜrünİndirim) + "',satistutar = '" + SQL_Yazı(ÜrünTutar) + "',satisgirilenindirim = '" + İndirimSatışYazı + "',satisgirilenindirimyazi = '" + SQL_Yazı(İndirimSatış) + "',satisgeneltutar = '" + SatışGenelTutar + "',satisiadetutar = '" + SQL_Yazı(IadeTutar) + "',satisdurum = 'Onay',satisonayzaman = now(),satisonaypersonelid = '" + SQL_Yazı(Form_AnaSayfa.Personel) + "',satisonaypersonelad = '" + SQL_Yazı(Form_AnaSayfa.PersonelAd) + "' where satisid = '" + SQL_Yazı(SatışID) + "'"), false);
 
                 //Ürün İşlem Gönder
                 string Ürün = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("update tbl_satisdetay set satisdetaydurum = 'Onay',satisdetayonayzaman = now(),satisdetayonaypersonelid = '" + SQL_Yazı(Form_AnaSayfa.Personel) + "',satisdetayonaypersonelad = '" + SQL_Yazı(Form_AnaSayfa.PersonelAd) + "' where satisid = '" + SQL_Yazı(SatışID) + "'"), false);
 
-                if (Satıış == "true" && Ürün == "true")
+                if (Satış == "true" && Ürün == "true")
                 {
                     Satış_Bitir(Yazdır, Sil);
                 }
@@ -1313,10 +1312,8 @@ namespace ZalreTixSatis
         private void Button_Müşteri_Click(object sender, EventArgs e)
         {
             Button button = (Button)sender;
-            int MüşteriName = CodeÖzellik.Int(button.Name);
-            string MüşteriSatış = Müşteri_Array[MüşteriName];
-
-            int MüşteriSatış_Array = Array.IndexOf(Müşteri_Array, SatışID);
+            int MüşteriSıra = CodeÖzellik.Int(button.Name);
+            string MüşteriSatış = Müşteri_Array[MüşteriSıra];
 
             if (MüşteriSatış == "") //Müşteri_Array Boşsa Yeni Satış Olarak Tanımla
             {
@@ -1325,14 +1322,14 @@ namespace ZalreTixSatis
                 MüşteriKg_Array[Müşteri_Seçili] = ÜrünKgToplam;
                 SatışID = string.Empty;
 
-                Müşteri_Seçili = MüşteriName;
+                Müşteri_Seçili = MüşteriSıra;
             }
             else //Dolu ise Müşteriye Ait Satışı Göster
             {
-                SatışID = Müşteri_Array[MüşteriName];
-                ÜrünKgToplam = CodeÖzellik.Double(MüşteriKg_Array[MüşteriName]);
+                SatışID = Müşteri_Array[MüşteriSıra];
+                ÜrünKgToplam = MüşteriKg_Array[MüşteriSıra];
 
-                Müşteri_Seçili = MüşteriName;
+                Müşteri_Seçili = MüşteriSıra;
             }
 
             Satış_Sıfırla();
