@@ -37,7 +37,7 @@ namespace ZalreTixSatis
 
         void SatışDetay_Listele()
         {
-            string[,] Q_Ayar = {
+            string[,] DataTableNames = {
                     { "satisdetayid"            , "SD ID"       , "70" },
                     { "satisdetayurunbarkod"    , "Ürün Barkod" , "110" },
                     { "satisdetayurunad"        , "Ürün Ad"     , "225" },
@@ -49,7 +49,7 @@ namespace ZalreTixSatis
             CodeDB.DB_DataGridView(dataGridView_SatışDetay, @"select tbl_satisdetay.*,satisdurumurunadetiade,satisdurumurunadetdegisim from tbl_satisdetay 
                 left join(select satisdetayid, sum(satisdurumurunadet) as satisdurumurunadetiade from tbl_satisdurum where satisdurum = 'İade' group by satisdetayid) as tbl_satisdurumiade on tbl_satisdurumiade.satisdetayid = tbl_satisdetay.satisdetayid
                 left join(select satisdetayid, sum(satisdurumurunadet) as satisdurumurunadetdegisim from tbl_satisdurum where satisdurum = 'Değişim' group by satisdetayid) as tbl_satisdurumdegisim on tbl_satisdurumdegisim.satisdetayid = tbl_satisdetay.satisdetayid
-                where tbl_satisdetay.satisid = '" + SatışID.Replace("'", "''") + @"'", Q_Ayar);
+                where tbl_satisdetay.satisid = '" + SatışID.Replace("'", "''") + @"'", DataTableNames);
             MiveNix.CodeÖzellik.DataGridView_Button(dataGridView_SatışDetay, "Değişim", 80, null);
             MiveNix.CodeÖzellik.DataGridView_Button(dataGridView_SatışDetay, "İade", 60, null);
         }

@@ -23,12 +23,9 @@ namespace ZalreTixSatis
         private void Form_SatışHesap_Load(object sender, EventArgs e)
         {
             flowLayoutPanel_ÖdemeBiçim.Controls.Clear();
-            int parentwidth = flowLayoutPanel_ÖdemeBiçim.Width;
-            int flowLayoutPanel_ÖdemeBiçimwidth = MiveNix.CodeÖzellik.Int(MiveNix.CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select count(*) from tbl_odemetipi where odemesil = 'N' and odemegoster = 'Y'"), false));
-            int width = 420;
-            int height = (100 + 20) * ((flowLayoutPanel_ÖdemeBiçimwidth / 4)+1);
-            Width = width;
-            Height = height;
+            int ÖdemeSayı = MiveNix.CodeÖzellik.Int(MiveNix.CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select count(*) from tbl_odemetipi where odemesil = 'N' and odemegoster = 'Y'"), false));
+            Width = 420;
+            Height = (100 + 20) * ((ÖdemeSayı / 4)+1);
 
             Button button = new Button();
             DataTable odemetipi_data = CodeDB.Veritabanı("select * from tbl_odemetipi where odemesil = 'N' and odemegoster = 'Y'");
@@ -36,11 +33,9 @@ namespace ZalreTixSatis
             {
                 foreach (DataRow odeme_row in odemetipi_data.Rows)
                 {
-                    System.Drawing.Image odeme_image = null;
-                    String odeme_name = MiveNix.CodeÖzellik.Yazı(odeme_row["odemeid"], false);
-                    String odeme_barkod = MiveNix.CodeÖzellik.Yazı(odeme_row["odemeid"], false);
+                    String odeme_id = MiveNix.CodeÖzellik.Yazı(odeme_row["odemeid"], false);
                     String odeme_text = MiveNix.CodeÖzellik.Yazı(odeme_row["odemead"], false);
-                    button = CodeForm.Form_Hızlı_Button(button, "Ürün", odeme_text, odeme_barkod, odeme_name, new System.Drawing.Size(100, 100), System.Drawing.Color.Red, odeme_image);
+                    button = CodeForm.Form_Hızlı_Button(button, "Ürün", odeme_text, odeme_id, odeme_id, new System.Drawing.Size(100, 100), System.Drawing.Color.Red);
                     button.BackColor = System.Drawing.Color.LimeGreen;
                     button.Click += new System.EventHandler(Button_Hızlı_Click);
                     flowLayoutPanel_ÖdemeBiçim.Controls.Add(button);
@@ -51,11 +46,7 @@ namespace ZalreTixSatis
         private void Button_Hızlı_Click(object sender, EventArgs e)
         {
             Button button = (Button)sender;
-            string button_name = button.Name;
-            string Button_Text = button.Text;
-            string Button_Barkod = button.AccessibleDescription;
-            string Button_Image = button.AccessibleName;
-            Form_Satış.HesapKontrolOdemeID = Button_Barkod;
+            Form_Satış.HesapKontrolOdemeID = button.AccessibleDescription;
             Form_Satış.HesapKontrolOdeme = "OnayYazdır";
             Close();
         }

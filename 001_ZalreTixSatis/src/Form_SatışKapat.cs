@@ -66,13 +66,13 @@ namespace ZalreTixSatis
             // The boxes keep their designer value "0" when this reports "false".
             if (CodeÖzellik.DataTable_Tek(TabloSatış) != "false")
             {
-                foreach (DataRow Satis in TabloSatış.Rows)
+                foreach (DataRow Satış in TabloSatış.Rows)
                 {
-                    string odemeid = CodeÖzellik.Yazı(Satis["satisodemeid"]);
-                    string odemead = CodeÖzellik.Yazı(Satis["satisodemead"]);
-                    string satissiparistutar = CodeÖzellik.Yazı(Satis["satissiparistutar"]);
-                    string satisgirilenindirim = CodeÖzellik.Yazı(Satis["satisgirilenindirim"]);
-                    string satisgeneltutar = CodeÖzellik.Yazı(Satis["satisgeneltutar"]);
+                    string odemeid = CodeÖzellik.Yazı(Satış["satisodemeid"]);
+                    string odemead = CodeÖzellik.Yazı(Satış["satisodemead"]);
+                    string satissiparistutar = CodeÖzellik.Yazı(Satış["satissiparistutar"]);
+                    string satisgirilenindirim = CodeÖzellik.Yazı(Satış["satisgirilenindirim"]);
+                    string satisgeneltutar = CodeÖzellik.Yazı(Satış["satisgeneltutar"]);
 
                     textBox_HesapTutar.Text = satissiparistutar;
                     textBox_Hesapİndirim.Text = satisgirilenindirim;
@@ -91,12 +91,12 @@ namespace ZalreTixSatis
             string odemeid = CodeÖzellik.Value(comboBox_ÖdemeŞekli);
             string odemead = CodeÖzellik.Text(comboBox_ÖdemeŞekli);
 
-            string Satis = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("update tbl_satis set satisodemeid = '" + SqlMetin(odemeid) + "',satisodemead = '" + SqlMetin(odemead) + "' where satisid = '" + SqlMetin(SatışID) + "'"));
-            string SatıŞDetay = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("update tbl_satisdetay set satisdetayodemeid = '" + SqlMetin(odemeid) + "',satisdetayodemead = '" + SqlMetin(odemead) + "' where satisid = '" + SqlMetin(SatışID) + "'"));
+            string Satış = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("update tbl_satis set satisodemeid = '" + SqlMetin(odemeid) + "',satisodemead = '" + SqlMetin(odemead) + "' where satisid = '" + SqlMetin(SatışID) + "'"));
+            string SatışDetay = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("update tbl_satisdetay set satisdetayodemeid = '" + SqlMetin(odemeid) + "',satisdetayodemead = '" + SqlMetin(odemead) + "' where satisid = '" + SqlMetin(SatışID) + "'"));
 
             // If either update does not report "true", nothing is printed, no slip number is taken
             // and the form stays open.
-            if (Satis == "true" && SatıŞDetay == "true")
+            if (Satış == "true" && SatışDetay == "true")
             {
                 if (Yazdır == true) CodeSorgu.Yazdır("Satış", "Adisyon", SatışID);
                 // A slip number is requested only when none is held, then written to the sale at
