@@ -215,14 +215,14 @@ namespace ZalreTixSatis
             string Adet = DataTable_Tek(CodeDB.Veritabanı("select sum(satisdetayurunadet) from tbl_satisdetay where satisdetayiade = 'N' and satisdetaydurum = 'Onay'" + Filtre_Sorgu), false);
             string İndirim = DataTable_Tek(CodeDB.Veritabanı("select sum(satisdetayurunindirim) from tbl_satisdetay where satisdetayiade = 'N' and satisdetaydurum = 'Onay'" + Filtre_Sorgu), false);
             string Komisyon = DataTable_Tek(CodeDB.Veritabanı("select sum(satisdetayurunkomisyon) from tbl_satisdetay where satisdetayiade = 'N' and satisdetaydurum = 'Onay'" + Filtre_Sorgu), false);
-            string GirilenİndiriM = DataTable_Tek(CodeDB.Veritabanı("select sum(satisdetayurungirilenindirim) from tbl_satisdetay where satisdetayiade = 'N' and satisdetaydurum = 'Onay'" + Filtre_Sorgu), false);
+            string Girilenİndirim = DataTable_Tek(CodeDB.Veritabanı("select sum(satisdetayurungirilenindirim) from tbl_satisdetay where satisdetayiade = 'N' and satisdetaydurum = 'Onay'" + Filtre_Sorgu), false);
             string Tutar = DataTable_Tek(CodeDB.Veritabanı("select sum(satisdetayurungeneltutar) from tbl_satisdetay where satisdetayiade = 'N' and satisdetaydurum = 'Onay'" + Filtre_Sorgu), false);
 
             //Bilgi
             Filtre_Bilgi = CodeSorgu.Başlık(Filtre_Bilgi, Adet, "Adet : " + Adet, false);
             Filtre_Bilgi = CodeSorgu.Başlık(Filtre_Bilgi, İndirim, "İndirim : " + İndirim + " TL", false);
             Filtre_Bilgi = CodeSorgu.Başlık(Filtre_Bilgi, Komisyon, "Komisyon : " + Komisyon + " TL", false);
-            Filtre_Bilgi = CodeSorgu.Başlık(Filtre_Bilgi, GirilenİndiriM, "Girilen İndirim : " + GirilenİndiriM + " TL", false);
+            Filtre_Bilgi = CodeSorgu.Başlık(Filtre_Bilgi, Girilenİndirim, "Girilen İndirim : " + Girilenİndirim + " TL", false);
             Filtre_Bilgi = CodeSorgu.Başlık(Filtre_Bilgi, Tutar, "Tutar : " + Tutar + " TL", true);
             label_Bilgi.Text = Filtre_Bilgi;
 
@@ -266,12 +266,12 @@ namespace ZalreTixSatis
             string Çıkar = DataTable_Tek(CodeDB.Veritabanı("select sum(stokurunadet) from tbl_stok where stokdurum = 'ÇIKAR'" + Filtre_Sorgu), false);
             string İptal = DataTable_Tek(CodeDB.Veritabanı("select sum(stokurunadet) from tbl_stok where stokdurum = 'İPTAL'" + Filtre_Sorgu), false);
             string İade = DataTable_Tek(CodeDB.Veritabanı("select sum(stokurunadet) from tbl_stok where stokdurum = 'İADE'" + Filtre_Sorgu), false);
-            string SatışİadE = DataTable_Tek(CodeDB.Veritabanı("select sum(stokurunadet) from tbl_stok where stokdurum = 'SATIŞİADE'" + Filtre_Sorgu), false);
+            string Satışİade = DataTable_Tek(CodeDB.Veritabanı("select sum(stokurunadet) from tbl_stok where stokdurum = 'SATIŞİADE'" + Filtre_Sorgu), false);
 
             //Bilgi
             Filtre_Bilgi = CodeSorgu.Başlık(Filtre_Bilgi, Ekle, "Ekle : " + Ekle, false);
             Filtre_Bilgi = CodeSorgu.Başlık(Filtre_Bilgi, Satış, "Satış : " + Satış, false);
-            Filtre_Bilgi = CodeSorgu.Başlık(Filtre_Bilgi, SatışİadE, "Satış İade : " + SatışİadE, false);
+            Filtre_Bilgi = CodeSorgu.Başlık(Filtre_Bilgi, Satışİade, "Satış İade : " + Satışİade, false);
             Filtre_Bilgi = CodeSorgu.Başlık(Filtre_Bilgi, Çıkar, "Çıkar : " + Çıkar, false);
             Filtre_Bilgi = CodeSorgu.Başlık(Filtre_Bilgi, İptal, "İptal : " + İptal, false);
             Filtre_Bilgi = CodeSorgu.Başlık(Filtre_Bilgi, İade, "İade : " + İade, true);

@@ -72,7 +72,7 @@ namespace ZalreTixSatis
 
         private Form ChildForm = null;
         private string UrunID = string.Empty;
-        private string BorkodKopya = "1";
+        private string BarkodKopya = "1";
         private string KategoriID = string.Empty;
 
         public Form_ÜrünGiriş()
@@ -169,7 +169,7 @@ namespace ZalreTixSatis
         {
             string sorgu = "select * from tbl_urun  where urunsil = 'N'";
             if (ÜrünAra != null) sorgu = sorgu + " and (urunbarkod like '%" + SqlMetin(ÜrünAra) + "%' or urunad like '%" + SqlMetin(ÜrünAra) + "%')";
-            string[,] Reset = new string[,]
+            string[,] DataTableNames = new string[,]
             {
                 { "urunkategoriad", "Kategori", "100" },
                 { "urunadet", "Adet", "60" },
@@ -182,11 +182,10 @@ namespace ZalreTixSatis
                 { "urunkampanya", "K. Adet", "70" },
                 { "urunaciklama", "Ürün Açıklama", "300" }
             };
-            CodeDB.DB_DataGridView(dataGridView_ÜrünGiriş, sorgu, Reset);
+            CodeDB.DB_DataGridView(dataGridView_ÜrünGiriş, sorgu, DataTableNames);
             CodeÖzellik.DataGridView_Button(dataGridView_ÜrünGiriş, "Sil", 40, null);
             CodeÖzellik.DataGridView_Button(dataGridView_ÜrünGiriş, "Düzenle", 70, null);
             CodeÖzellik.DataGridView_Button(dataGridView_ÜrünGiriş, "Yazdır", 60, null);
-            string Toplam_Urun = CodeÖzellik.DataTable_Tek(CodeDB.Veritabanı("select count(*) from tbl_urun"), false);
             if (dataGridView_ÜrünGiriş.RowCount == 1 && ÜrünAra != null)
             {
                 UrunID = CodeÖzellik.Yazı(dataGridView_ÜrünGiriş.Rows[0].Cells["urunid"].Value, false);
@@ -308,7 +307,7 @@ namespace ZalreTixSatis
                 button_barkod3.Click += new EventHandler(button_barkod_3lü_Click);
                 button_etiket.Click += new EventHandler(button_etiket_Click);
                 textbox.TextChanged += new EventHandler(textbox_TextChanged);
-                BorkodKopya = textbox.Text;
+                BarkodKopya = textbox.Text;
                 ChildForm = new Form();
                 ChildForm.Name = "Form_Barkod";
                 ChildForm.Size = new Size(151, 260);
@@ -329,39 +328,35 @@ namespace ZalreTixSatis
 
         protected void button_barkod_Click(object sender, EventArgs e)
         {
-            Button b = sender as Button;
             if (CodeTool.Soru("Yazdırmadan Önce Barkodu Kontrol Ediniz !\nYanlış Ürünü Yazdırmayınız !", "Soru"))
             {
-                CodeSorgu.Yazdır("Barkod", "Etiket", UrunID, BorkodKopya);
+                CodeSorgu.Yazdır("Barkod", "Etiket", UrunID, BarkodKopya);
                 ChildForm.Close();
             }
         }
 
         protected void button_barkod_4lü_Click(object sender, EventArgs e)
         {
-            Button b = sender as Button;
             if (CodeTool.Soru("Yazdırmadan Önce Barkodu Kontrol Ediniz !\nYanlış Ürünü Yazdırmayınız !", "Soru"))
             {
-                CodeSorgu.Yazdır("Barkod4lü", "Etiket", UrunID, BorkodKopya);
+                CodeSorgu.Yazdır("Barkod4lü", "Etiket", UrunID, BarkodKopya);
                 ChildForm.Close();
             }
         }
         protected void button_barkod_3lü_Click(object sender, EventArgs e)
         {
-            Button b = sender as Button;
             if (CodeTool.Soru("Yazdırmadan Önce Barkodu Kontrol Ediniz !\nYanlış Ürünü Yazdırmayınız !", "Soru"))
             {
-                CodeSorgu.Yazdır("Barkod3lü", "Etiket", UrunID, BorkodKopya);
+                CodeSorgu.Yazdır("Barkod3lü", "Etiket", UrunID, BarkodKopya);
                 ChildForm.Close();
             }
         }
 
         protected void button_etiket_Click(object sender, EventArgs e)
         {
-            Button b = sender as Button;
             if (CodeTool.Soru("Yazdırmadan Önce Barkodu Kontrol Ediniz !\nYanlış Ürünü Yazdırmayınız !", "Soru"))
             {
-                CodeSorgu.Yazdır("Etiket", "Etiket", UrunID, BorkodKopya);
+                CodeSorgu.Yazdır("Etiket", "Etiket", UrunID, BarkodKopya);
                 ChildForm.Close();
             }
         }
@@ -369,7 +364,7 @@ namespace ZalreTixSatis
         protected void textbox_TextChanged(object sender, EventArgs e)
         {
             TextBox textbox = sender as TextBox;
-            BorkodKopya = CodeÖzellik.Yazı(textbox.Text, true);
+            BarkodKopya = CodeÖzellik.Yazı(textbox.Text, true);
         }
 
         private void textBox_ÜrünAd_TextChanged(object sender, EventArgs e)
@@ -386,7 +381,7 @@ namespace ZalreTixSatis
         #region Stok Kısmı
         private void Stok_Listele()
         {
-            string[,] Reset = new string[,]
+            string[,] DataTableNames = new string[,]
             {
                 { "stokdurum", "Durum", "60" },
                 { "stokurunadet", "Adet", "70" },
@@ -395,7 +390,7 @@ namespace ZalreTixSatis
                 { "stokzaman", "Zaman", "170" },
                 { "stokaciklama", "Açıklama", "500" }
             };
-            CodeDB.DB_DataGridView(dataGridView_ÜrünStok, "select * from tbl_stok where urunid = '" + UrunID + "' order by stokid desc", Reset);
+            CodeDB.DB_DataGridView(dataGridView_ÜrünStok, "select * from tbl_stok where urunid = '" + UrunID + "' order by stokid desc", DataTableNames);
         }
 
         private void button_StokKaydet_Click(object sender, EventArgs e)
@@ -440,7 +435,7 @@ namespace ZalreTixSatis
         #region Kategori Kısmı
         private void Kategori_Listele()
         {
-            string[,] Reset = new string[,]
+            string[,] DataTableNames = new string[,]
             {
                 { "urunsayi", "Ürün", "50" },
                 { "kategoriad", "Kategori Ad", "120" },
@@ -449,7 +444,7 @@ namespace ZalreTixSatis
                 { "kategoripersonel", "Personel", "100" },
                 { "kategoriaciklama", "Açıklama", "165" }
             };
-            CodeDB.DB_DataGridView(dataGridView_ÜrünKategori, "select tbl_urunkategori.*,if(urunsayi is null,'0',urunsayi) as urunsayi from tbl_urunkategori \r\n            left join(select urunkategoriid, count(*) as urunsayi from tbl_urun where urunsil = 'N' group by urunkategoriid) as tbl_urun on tbl_urunkategori.kategoriid = tbl_urun.urunkategoriid\r\n            where kategorisil = 'N' order by kategoriid desc ", Reset);
+            CodeDB.DB_DataGridView(dataGridView_ÜrünKategori, "select tbl_urunkategori.*,if(urunsayi is null,'0',urunsayi) as urunsayi from tbl_urunkategori \r\n            left join(select urunkategoriid, count(*) as urunsayi from tbl_urun where urunsil = 'N' group by urunkategoriid) as tbl_urun on tbl_urunkategori.kategoriid = tbl_urun.urunkategoriid\r\n            where kategorisil = 'N' order by kategoriid desc ", DataTableNames);
             CodeÖzellik.DataGridView_Button(dataGridView_ÜrünKategori, "Sil", 40, null);
             CodeÖzellik.DataGridView_Button(dataGridView_ÜrünKategori, "Düzenle", 70, null);
         }
