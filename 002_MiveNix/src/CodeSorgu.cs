@@ -1052,11 +1052,10 @@ namespace MiveNix
             try
             {
                 Ping myPing = new Ping();
-                string host = API;
                 byte[] buffer = new byte[32];
                 int timeout = 1000;
                 PingOptions pingOptions = new PingOptions();
-                PingReply reply = myPing.Send(host, timeout, buffer, pingOptions);
+                PingReply reply = myPing.Send(API, timeout, buffer, pingOptions);
                 Durum = (reply.Status == IPStatus.Success);
 
                 if (Uyarı && !Durum) CodeTool.Uyarı("Sunucya Bağlantı Kuramıyor\n\nURL : " + API, "Uyarı", 0);

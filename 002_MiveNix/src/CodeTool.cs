@@ -151,10 +151,10 @@ namespace MiveNix
                 }
                 else //Tek
                 {
-                    Process[] proces = Process.GetProcessesByName(Program);
+                    Process[] Prosesler = Process.GetProcessesByName(Program);
                     // If nothing is running, the empty array makes this throw, and the catch
                     // swallows it. Only the first matching process is killed.
-                    proces[0].Kill();
+                    Prosesler[0].Kill();
                 }
             }
             catch
